@@ -1,0 +1,32 @@
+namespace TimeAttendance.Properties {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("TimeAttendance.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap small_form {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("small_form")));
+            }
+        }
+        
+        internal static global::System.Drawing.Bitmap title_form {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("title_form")));
+            }
+        }
+    }
+}

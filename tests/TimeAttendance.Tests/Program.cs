@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TimeAttendance.Tests
+{
+    /// <summary>
+    /// A fresh Warden database made from Warden.sql in a temporary folder, which the program's
+    /// connection string reaches through |DataDirectory|; forms left open are closed at the end.
+    /// </summary>
+    public abstract class ProgramTest : IDisposable
+    {
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), "ta-test-" + Guid.NewGuid().ToString("N"));
+
+        protected ProgramTest()
+        {
+            Directory.CreateDirectory(Folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Warden.sql"), Path.Combine(Folder, "Warden.sql"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            Application.DoEvents();
+            Directory.Delete(Folder, true);
+        }
+
+        /// <summary>Runs SQL on the test database directly, for setting up and reading back rows.</summary>
+        protected List<object[]> Sql(string sql, params object[] values)
+        {
+            using (var cn = new SqliteConnection("Data Source=" + Path.Combine(Folder, "Warden.mdb") + ";Journal Mode=WAL"))
+            {
+                cn.Open();
+                var cmd = new SqliteCommand(sql, cn);
+                foreach (object value in values)
+                    cmd.Parameters.Add(new SqliteParameter { Value = value });
+                var rows = new List<object[]>();
+                using (var reader = cmd.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        var row = new object[reader.FieldCount];
+                        reader.GetValues(row);
+                        rows.Add(row);
+                    }
+                return rows;
+            }
+        }
+
+        /// <summary>Signs in through the sign-in window and returns the main window it opens.</summary>
+        protected _forms.MDIParent SignIn(string user = "admin", string password = "admin")
+        {
+            var welcome = new _forms.Welcome();
+            welcome.Show();
+            Field<TextBox>(welcome, "txtusername").Text = user;
+            Field<TextBox>(welcome, "txtpassword").Text = password;
+            Field<Button>(welcome, "btn_login").PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.OfType<_forms.MDIParent>().SingleOrDefault();
+        }
+
+        protected static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Runs an action that may open message boxes, answers each with the given button and
+        /// returns their texts.
+        /// </summary>
+        protected static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                {
+                    shown.Add(Field<string>(box, "msgbox_text"));
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return shown;
+        }
+    }
+}
