@@ -13,7 +13,7 @@ namespace TimeAttendance.Tests
 {
     /// <summary>
     /// A fresh Warden database made from Warden.sql in a temporary folder, which the program's
-    /// connection string reaches through |DataDirectory|; forms left open are closed at the end.
+    /// connection string reaches through |DataDirectory|; forms left open are closed at the end (resetting their open flags).
     /// </summary>
     public abstract class ProgramTest : IDisposable
     {
@@ -24,12 +24,13 @@ namespace TimeAttendance.Tests
             Directory.CreateDirectory(Folder);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Warden.sql"), Path.Combine(Folder, "Warden.sql"));
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
+            new _class.clsODBC().connCheck();
         }
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                form.Close();
             Application.DoEvents();
             Directory.Delete(Folder, true);
         }
