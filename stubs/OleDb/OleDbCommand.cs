@@ -1,7 +1,9 @@
 // Stand-in for System.Data.OleDb.OleDbCommand: runs the Jet SQL of the program on SQLite (JetSql turns
-// it into SQLite's dialect), binding the ? parameters in order.
+// it into SQLite's dialect), binding the ? parameters in order; on an Excel workbook it answers
+// "select * from [Sheet$]" with that sheet's rows.
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -74,6 +76,14 @@ namespace System.Data.OleDb
 
         public new OleDbDataReader ExecuteReader(CommandBehavior behavior)
         {
+            if (connection != null && connection.Excel != null)
+            {
+                Match sheet = Regex.Match(CommandText, @"^\s*select\s+\*\s+from\s+\[(.+)\$\]\s*$", RegexOptions.IgnoreCase);
+                if (!sheet.Success || !connection.Excel.Tables.Contains(sheet.Groups[1].Value))
+                    throw new InvalidOperationException("The Microsoft Access database engine could not find the object '" + CommandText + "'.");
+                DataTableReader rows = connection.Excel.Tables[sheet.Groups[1].Value].CreateDataReader();
+                return new OleDbDataReader(rows, rows, connection);
+            }
             SqliteCommand command = ToSqlite();
             return new OleDbDataReader(command.ExecuteReader(behavior), command, connection);
         }

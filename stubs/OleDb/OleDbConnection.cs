@@ -1,9 +1,12 @@
 // Stand-in for System.Data.OleDb.OleDbConnection (the Jet and ACE OLE DB providers), which Mono does
 // not implement. A Jet database (Warden.mdb) is handed on to SQLite through Mono.Data.Sqlite; the file
-// is made from the .sql script of the same name beside it when it does not exist yet.
+// is made from the .sql script of the same name beside it when it does not exist yet. An Excel
+// workbook (Extended Properties=Excel ...) is read through ExcelDataReader, a sheet a table whose
+// first row holds the column names.
 using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
+using ExcelDataReader;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -14,6 +17,7 @@ namespace System.Data.OleDb
         private string connectionString = "";
 
         internal SqliteConnection Sqlite;
+        internal DataSet Excel;
         internal HashSet<string> DateColumns;
         internal readonly List<OleDbDataReader> OpenReaders = new List<OleDbDataReader>();
 
@@ -38,7 +42,7 @@ namespace System.Data.OleDb
         public override string Database { get { return ""; } }
         public override string DataSource { get { return FilePath(); } }
         public override string ServerVersion { get { return "04.00.0000"; } }
-        public override ConnectionState State { get { return Sqlite == null ? ConnectionState.Closed : ConnectionState.Open; } }
+        public override ConnectionState State { get { return Sqlite == null && Excel == null ? ConnectionState.Closed : ConnectionState.Open; } }
 
         public override void ChangeDatabase(string databaseName)
         {
@@ -47,9 +51,14 @@ namespace System.Data.OleDb
 
         public override void Open()
         {
-            if (Sqlite != null)
+            if (State == ConnectionState.Open)
                 throw new InvalidOperationException("The connection was not closed. The connection's current state is open.");
             string file = FilePath();
+            if (Setting("Extended Properties").StartsWith("Excel", StringComparison.OrdinalIgnoreCase))
+            {
+                Excel = ReadWorkbook(file);
+                return;
+            }
             bool create = !File.Exists(file);
             var cn = new SqliteConnection("Data Source=" + file + ";Version=3;Journal Mode=WAL");
             cn.Open();
@@ -66,6 +75,7 @@ namespace System.Data.OleDb
         // Closes the readers left open on it too, as Jet does, so that no statement keeps a lock.
         public override void Close()
         {
+            Excel = null;
             if (Sqlite == null)
                 return;
             foreach (OleDbDataReader reader in OpenReaders.ToArray())
@@ -93,11 +103,16 @@ namespace System.Data.OleDb
 
         // Data Source, with |DataDirectory| taken from the AppDomain (else the program's folder) and
         // Windows path separators turned into this system's.
-        private string FilePath()
+        private string Setting(string key)
         {
             var builder = new DbConnectionStringBuilder { ConnectionString = connectionString };
-            object source;
-            string path = builder.TryGetValue("Data Source", out source) ? source.ToString().Trim() : "";
+            object value;
+            return builder.TryGetValue(key, out value) ? value.ToString().Trim() : "";
+        }
+
+        private string FilePath()
+        {
+            string path = Setting("Data Source");
             if (path.Contains("|DataDirectory|"))
             {
                 string dir = AppDomain.CurrentDomain.GetData("DataDirectory") as string;
@@ -106,6 +121,35 @@ namespace System.Data.OleDb
                 path = path.Replace("|DataDirectory|", dir.TrimEnd('/', '\\') + "/");
             }
             return Path.GetFullPath(path.Replace('\\', Path.DirectorySeparatorChar));
+        }
+
+        private static DataSet ReadWorkbook(string file)
+        {
+            var workbook = new DataSet();
+            using (FileStream stream = File.OpenRead(file))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
+            {
+                do
+                {
+                    DataTable sheet = workbook.Tables.Add(reader.Name);
+                    bool heading = true;
+                    while (reader.Read())
+                    {
+                        if (heading)
+                        {
+                            for (int i = 0; i < reader.FieldCount; i++)
+                                sheet.Columns.Add(Convert.ToString(reader.GetValue(i)), typeof(object));
+                            heading = false;
+                            continue;
+                        }
+                        var row = new object[sheet.Columns.Count];
+                        for (int i = 0; i < row.Length; i++)
+                            row[i] = reader.GetValue(i) ?? DBNull.Value;
+                        sheet.Rows.Add(row);
+                    }
+                } while (reader.NextResult());
+            }
+            return workbook;
         }
 
         private static void CreateFromScript(SqliteConnection cn, string file)

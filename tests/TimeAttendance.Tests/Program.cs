@@ -70,19 +70,28 @@ namespace TimeAttendance.Tests
 
         protected static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).GetValue(owner);
         }
 
         /// <summary>
         /// Runs an action that may open message boxes, answers each with the given button and
-        /// returns their texts.
+        /// returns their texts; when the given file dialog opens, the file is chosen in it.
         /// </summary>
-        protected static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        protected static List<string> Answering(Action action, DialogResult answer = DialogResult.OK, FileDialog dialog = null, string file = null)
         {
             var shown = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
+                Form dialogForm = dialog == null ? null : Field<Form>(dialog, "form");
+                if (dialogForm != null && dialogForm.Visible)
+                {
+                    Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                }
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
                     shown.Add(Field<string>(box, "msgbox_text"));

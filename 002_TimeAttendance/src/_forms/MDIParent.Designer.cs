@@ -19,6 +19,7 @@ namespace TimeAttendance._forms
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnu_user = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_empupload = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_exit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -27,6 +28,7 @@ namespace TimeAttendance._forms
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnu_user,
+            this.mnu_empupload,
             this.mnu_exit});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -37,6 +39,12 @@ namespace TimeAttendance._forms
             this.mnu_user.Name = "mnu_user";
             this.mnu_user.Text = "&Users";
             this.mnu_user.Click += new System.EventHandler(this.mnu_user_Click);
+            // 
+            // mnu_empupload
+            // 
+            this.mnu_empupload.Name = "mnu_empupload";
+            this.mnu_empupload.Text = "&Employee Upload";
+            this.mnu_empupload.Click += new System.EventHandler(this.mnu_empupload_Click);
             // 
             // mnu_exit
             // 
@@ -65,6 +73,7 @@ namespace TimeAttendance._forms
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnu_user;
+        private System.Windows.Forms.ToolStripMenuItem mnu_empupload;
         private System.Windows.Forms.ToolStripMenuItem mnu_exit;
     }
 }

@@ -30,6 +30,14 @@ namespace TimeAttendance._forms
             ShowChild(new frmUser());
         }
 
+        private void mnu_empupload_Click(object sender, EventArgs e)
+        {
+            if (empulIsOpen)
+                return;
+            empulIsOpen = true;
+            ShowChild(new frmfileupload());
+        }
+
         private void mnu_exit_Click(object sender, EventArgs e)
         {
             this.Close();
