@@ -20,6 +20,7 @@ namespace TimeAttendance._forms
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnu_user = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_empupload = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_reports = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_exit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -29,6 +30,7 @@ namespace TimeAttendance._forms
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnu_user,
             this.mnu_empupload,
+            this.mnu_reports,
             this.mnu_exit});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -45,6 +47,12 @@ namespace TimeAttendance._forms
             this.mnu_empupload.Name = "mnu_empupload";
             this.mnu_empupload.Text = "&Employee Upload";
             this.mnu_empupload.Click += new System.EventHandler(this.mnu_empupload_Click);
+            // 
+            // mnu_reports
+            // 
+            this.mnu_reports.Name = "mnu_reports";
+            this.mnu_reports.Text = "&Reports";
+            this.mnu_reports.Click += new System.EventHandler(this.mnu_reports_Click);
             // 
             // mnu_exit
             // 
@@ -74,6 +82,7 @@ namespace TimeAttendance._forms
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnu_user;
         private System.Windows.Forms.ToolStripMenuItem mnu_empupload;
+        private System.Windows.Forms.ToolStripMenuItem mnu_reports;
         private System.Windows.Forms.ToolStripMenuItem mnu_exit;
     }
 }

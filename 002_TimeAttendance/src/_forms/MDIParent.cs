@@ -38,6 +38,14 @@ namespace TimeAttendance._forms
             ShowChild(new frmfileupload());
         }
 
+        private void mnu_reports_Click(object sender, EventArgs e)
+        {
+            if (forms.frmQRpt.orptIsOpen)
+                return;
+            forms.frmQRpt.orptIsOpen = true;
+            ShowChild(new forms.frmQRpt());
+        }
+
         private void mnu_exit_Click(object sender, EventArgs e)
         {
             this.Close();

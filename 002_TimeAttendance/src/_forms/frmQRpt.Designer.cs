@@ -1,0 +1,74 @@
+namespace TimeAttendance.forms
+{
+    partial class frmQRpt
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.btn_logprint = new System.Windows.Forms.Button();
+            this.btn_printemp = new System.Windows.Forms.Button();
+            this.btn_close = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // btn_logprint
+            // 
+            this.btn_logprint.Location = new System.Drawing.Point(20, 20);
+            this.btn_logprint.Name = "btn_logprint";
+            this.btn_logprint.Size = new System.Drawing.Size(200, 30);
+            this.btn_logprint.TabIndex = 0;
+            this.btn_logprint.Text = "Punch Log Report";
+            this.btn_logprint.Click += new System.EventHandler(this.btn_logprint_Click);
+            // 
+            // btn_printemp
+            // 
+            this.btn_printemp.Location = new System.Drawing.Point(20, 60);
+            this.btn_printemp.Name = "btn_printemp";
+            this.btn_printemp.Size = new System.Drawing.Size(200, 30);
+            this.btn_printemp.TabIndex = 1;
+            this.btn_printemp.Text = "Employee Details";
+            this.btn_printemp.Click += new System.EventHandler(this.btn_printemp_Click);
+            // 
+            // btn_close
+            // 
+            this.btn_close.Location = new System.Drawing.Point(20, 100);
+            this.btn_close.Name = "btn_close";
+            this.btn_close.Size = new System.Drawing.Size(200, 30);
+            this.btn_close.TabIndex = 2;
+            this.btn_close.Text = "Close";
+            this.btn_close.Click += new System.EventHandler(this.btn_close_Click);
+            // 
+            // frmQRpt
+            // 
+            this.ClientSize = new System.Drawing.Size(240, 150);
+            this.Controls.Add(this.btn_close);
+            this.Controls.Add(this.btn_printemp);
+            this.Controls.Add(this.btn_logprint);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.Name = "frmQRpt";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Reports";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmQRpt_FormClosed);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button btn_logprint;
+        private System.Windows.Forms.Button btn_printemp;
+        private System.Windows.Forms.Button btn_close;
+    }
+}
