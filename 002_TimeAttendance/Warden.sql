@@ -15,5 +15,30 @@ CREATE TABLE shift (ShiftID TEXT, ShiftName TEXT, compid TEXT, ShiftStart TEXT, 
 CREATE TABLE emp (compid TEXT, emp_id TEXT, machine_id TEXT, empname TEXT, deptname TEXT, deptid TEXT, designame TEXT,
     designationid TEXT, shiftname TEXT, shiftid TEXT, hdate DATETIME, zipcode TEXT, phoneno TEXT);
 
+-- One row per employee and month for the MasterReports dataset (its InitClass's columns; byte[] as BLOB).
+CREATE TABLE MasterReport (SrNo INTEGER PRIMARY KEY AUTOINCREMENT, yeari TEXT, monthi TEXT, EmpId TEXT, [01In] TEXT,
+    [01Out] TEXT, [01s] TEXT, [01wh] TEXT, [01ot] TEXT, [02In] TEXT, [02Out] TEXT, [02s] TEXT, [02wh] TEXT,
+    [02ot] TEXT, [03In] TEXT, [03Out] TEXT, [03s] TEXT, [03wh] TEXT, [03ot] TEXT, [04In] TEXT, [04Out] TEXT,
+    [04s] TEXT, [04wh] TEXT, [04ot] TEXT, [05In] TEXT, [05Out] TEXT, [05s] TEXT, [05wh] TEXT, [05ot] TEXT,
+    [06In] TEXT, [06Out] TEXT, [06s] TEXT, [06wh] TEXT, [06ot] TEXT, [07In] TEXT, [07Out] TEXT, [07s] TEXT,
+    [07wh] TEXT, [07ot] TEXT, [08In] TEXT, [08Out] TEXT, [08s] TEXT, [08wh] TEXT, [08ot] TEXT, [09In] TEXT,
+    [09Out] TEXT, [09s] TEXT, [09wh] TEXT, [09ot] TEXT, [10In] TEXT, [10Out] TEXT, [10s] TEXT, [10wh] TEXT,
+    [10ot] TEXT, [11In] TEXT, [11Out] TEXT, [11s] TEXT, [11wh] TEXT, [11ot] TEXT, [12In] TEXT, [12Out] TEXT,
+    [12s] TEXT, [12wh] TEXT, [12ot] TEXT, [13In] TEXT, [13Out] TEXT, [13s] TEXT, [13wh] TEXT, [13ot] TEXT,
+    [14In] TEXT, [14Out] TEXT, [14s] TEXT, [14wh] TEXT, [14ot] TEXT, [15In] TEXT, [15Out] TEXT, [15s] TEXT,
+    [15wh] TEXT, [15ot] TEXT, [16In] TEXT, [16Out] TEXT, [16s] TEXT, [16wh] TEXT, [16ot] TEXT, [17In] TEXT,
+    [17Out] TEXT, [17s] TEXT, [17wh] TEXT, [17ot] TEXT, [18In] TEXT, [18Out] TEXT, [18s] TEXT, [18wh] TEXT,
+    [18ot] TEXT, [19In] TEXT, [19Out] TEXT, [19s] TEXT, [19wh] TEXT, [19ot] TEXT, [20In] TEXT, [20Out] TEXT,
+    [20s] TEXT, [20wh] TEXT, [20ot] TEXT, [21In] TEXT, [21Out] TEXT, [21s] TEXT, [21wh] TEXT, [21ot] TEXT,
+    [22In] TEXT, [22Out] TEXT, [22s] TEXT, [22wh] TEXT, [22ot] TEXT, [23In] TEXT, [23Out] TEXT, [23s] TEXT,
+    [23wh] TEXT, [23ot] TEXT, [24In] TEXT, [24Out] TEXT, [24s] TEXT, [24wh] TEXT, [24ot] TEXT, [25In] TEXT,
+    [25Out] TEXT, [25s] TEXT, [25wh] TEXT, [25ot] TEXT, [26In] TEXT, [26Out] TEXT, [26s] TEXT, [26wh] TEXT,
+    [26ot] TEXT, [27In] TEXT, [27Out] TEXT, [27s] TEXT, [27wh] TEXT, [27ot] TEXT, [28In] TEXT, [28Out] TEXT,
+    [28s] TEXT, [28wh] TEXT, [28ot] TEXT, [29In] TEXT, [29Out] TEXT, [29s] TEXT, [29wh] TEXT, [29ot] TEXT,
+    [30In] TEXT, [30Out] TEXT, [30s] TEXT, [30wh] TEXT, [30ot] TEXT, [31In] TEXT, [31Out] TEXT, [31s] TEXT,
+    [31wh] TEXT, [31ot] TEXT, TotalHr TEXT, TotalDay DOUBLE, TotalAbsent DOUBLE, TotalHoliday DOUBLE,
+    TotalLateDays DOUBLE, TotalLeave DOUBLE, TotalOT TEXT, emp_id INTEGER, Empname TEXT, CompanyId TEXT,
+    DeptName TEXT, CompanyName TEXT, TotalWeeklyOff22 DOUBLE, Expr1163 BLOB, TotalWeeklyOff DOUBLE);
+
 -- One company and its administrator (sign in as admin / admin).
 INSERT INTO admin (Userid, UserName, Pwd, CompanyId, CompanyName, checkuser) VALUES ('1', 'admin', 'admin', 1, 'Demo Company', '');

@@ -47,7 +47,7 @@ namespace TimeAttendance._forms.MasterReportsTableAdapters {
                 "     [29wh], [29ot], [30In], [30Out], [30s], [30wh], [30ot], [31In], [31Out], [31s], [3" +
                 "1wh], [31ot], TotalHr, TotalDay, TotalAbsent, TotalHoliday, TotalWeeklyOff, \r\n             " +
                 "         TotalLateDays, TotalLeave, TotalOT, emp_id, Empname, CompanyId, DeptName, Compa" +
-                "nyName, TotalWeeklyOff\r\nFROM         MasterReport\r\nWHERE     (CompanyId = ?)\r\nORDER" +
+                "nyName\r\nFROM         MasterReport\r\nWHERE     (CompanyId = ?)\r\nORDER" +
                 " BY val(EmpId)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             // OLE DB binds "?" placeholders by position, not by name. This parameter fills the
