@@ -45,10 +45,13 @@ namespace TimeAttendance.Tests
                 Sql("insert into LateEarly (emp_id, logdate, type, comid) values (?, '2026-12-02 00:00:00', 'Late', ?)", id, company);
                 Sql("insert into PresentReport (EmpId, LogDate, CompanyId) values (?, '2026-12-03 00:00:00', ?)", id, company);
                 Sql("insert into empreport (EmpId, WorkingHours, CompanyId) values (?, '08:00:00', ?)", id, company);
+                Sql("insert into MasterReport (yeari, monthi, EmpId, CompanyId) values ('2026', '12', ?, ?)", id, company);
             }
             SignIn();
-            var windows = new Form[] { new _forms.AbsentReportEmp(), new _forms.EarlyGoAllEmp(), new _forms.EarlyComersAll(), new _forms.ReportPresentDept(), new _forms.MasterReportAll() };
-            var sources = new[] { "AbsentReport_Absence:emp_id", "Earlylate_LateEarly:emp_id", "Earlylate_LateEarly:emp_id", "presentreports_PresentReport:EmpId", "empreport_empreport:EmpId" };
+            var windows = new Form[] { new _forms.AbsentReportEmp(), new _forms.EarlyGoAllEmp(), new _forms.EarlyComersAll(), new _forms.ReportPresentDept(), new _forms.MasterReportAll(),
+                new _forms.MonthlyReportDept(), new _forms.MonthlyRepostAllEmpMR() };
+            var sources = new[] { "AbsentReport_Absence:emp_id", "Earlylate_LateEarly:emp_id", "Earlylate_LateEarly:emp_id", "presentreports_PresentReport:EmpId", "empreport_empreport:EmpId",
+                "MasterReports_MasterReport:EmpId", "MasterReports_MasterReport:EmpId" };
             for (int i = 0; i < windows.Length; i++)
             {
                 windows[i].Show();
