@@ -27,32 +27,32 @@ namespace TimeAttendance {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gb != null)) {
-                    this.gb(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
+                if ((this.MasterReport1RowChanged != null)) {
+                    this.MasterReport1RowChanged(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ga != null)) {
-                    this.ga(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
+                if ((this.MasterReport1RowChanging != null)) {
+                    this.MasterReport1RowChanging(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gd != null)) {
-                    this.gd(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
+                if ((this.MasterReport1RowDeleted != null)) {
+                    this.MasterReport1RowDeleted(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gc != null)) {
-                    this.gc(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
+                if ((this.MasterReport1RowDeleting != null)) {
+                    this.MasterReport1RowDeleting(this, new MasterReport1RowChangeEvent(((MasterReport1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -470,14 +470,6 @@ namespace TimeAttendance {
             private global::System.Data.DataColumn columndeptid;
             
             private global::System.Data.DataColumn columndeptname;
-            
-            private MasterReportdRowChangeEventHandler MasterReportdRowChanging;
-            
-            private MasterReportdRowChangeEventHandler MasterReportdRowChanged;
-            
-            private MasterReportdRowChangeEventHandler MasterReportdRowDeleting;
-            
-            private MasterReportdRowChangeEventHandler MasterReportdRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MasterReportdDataTable() {
