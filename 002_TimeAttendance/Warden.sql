@@ -1,6 +1,7 @@
 -- The Warden database: each table and column that the program's SQL and typed datasets use, in
 -- SQLite's words. The OleDb stand-in runs this script when Warden.mdb does not exist yet.
--- Text ids are TEXT, dates DATETIME, times compared as text ('HH:mm:ss') TEXT, yes/no INTEGER 0/1.
+-- Text ids are TEXT, dates DATETIME, times compared as text ('HH:mm:ss') TEXT, yes/no BOOLEAN (stored as
+-- INTEGER 0/1, read back as true/false as Jet gives them).
 
 CREATE TABLE admin (Userid TEXT, UserName TEXT, Pwd TEXT, CompanyId INTEGER, CompanyName TEXT, checkuser TEXT);
 CREATE TABLE activeid (userid TEXT, compid TEXT, compname TEXT);
@@ -10,18 +11,42 @@ CREATE TABLE department (DeptID TEXT, DeptName TEXT, compid TEXT, Id INTEGER);
 CREATE TABLE designation (designationid TEXT, designame TEXT, compid TEXT, id INTEGER);
 CREATE TABLE shift (ShiftID TEXT, ShiftName TEXT, compid TEXT, ShiftStart TEXT, ShiftEnd TEXT, AllowedLateIn TEXT,
     AllowedEarlyGo TEXT, LunchStart TEXT, LunchEnd TEXT, LunchMins TEXT, MinHr TEXT, OTRND TEXT, HalfDayMin TEXT,
-    ShiftStartsat TEXT, ShiftEndsat TEXT, minhrs TEXT, otrnds TEXT, HalfDayMins TEXT, ApplyLunch INTEGER,
-    ShiftEndOnNextDay INTEGER, Id INTEGER);
+    ShiftStartsat TEXT, ShiftEndsat TEXT, minhrs TEXT, otrnds TEXT, HalfDayMins TEXT, ApplyLunch BOOLEAN,
+    ShiftEndOnNextDay BOOLEAN, Id INTEGER);
 CREATE TABLE emp (compid TEXT, emp_id TEXT, machine_id TEXT, empname TEXT, deptname TEXT, deptid TEXT, designame TEXT,
-    designationid TEXT, shiftname TEXT, shiftid TEXT, hdate DATETIME, zipcode TEXT, phoneno TEXT);
+    designationid TEXT, shiftname TEXT, shiftid TEXT, hdate DATETIME, zipcode TEXT, phoneno TEXT, disable BOOLEAN DEFAULT 0);
+
+-- The company's settings: WO the punch-pairing mode (FILO, FILOR or Intervals), OT "With OT" or
+-- "Without OT", HD the status of a half or incomplete day.
+CREATE TABLE product (compid TEXT, WO TEXT, OT TEXT, HD TEXT);
+-- Shifts given to an employee for one day, over the shift of emp.
+CREATE TABLE dailyshift (Comid TEXT, EmpId TEXT, ShiftDate DATETIME, ShiftId TEXT);
+CREATE TABLE Holidays (Compid TEXT, HDate DATETIME, HolidayName TEXT);
+CREATE TABLE Leave (comid TEXT, EmpID TEXT, LeaveDate DATETIME, LeaveType TEXT, NoOfDays DOUBLE);
+-- Weekly offs of an employee (Emp_id is "empname,emp_id"): which Mondays (1st to 5th) ... of a month.
+CREATE TABLE AnnualLeave (comid TEXT, Emp_id TEXT, AnnualLeave TEXT, Monday1 BOOLEAN DEFAULT 0, Monday2 BOOLEAN DEFAULT 0,
+    Monday3 BOOLEAN DEFAULT 0, Monday4 BOOLEAN DEFAULT 0, Monday5 BOOLEAN DEFAULT 0, Tuesday1 BOOLEAN DEFAULT 0,
+    Tuesday2 BOOLEAN DEFAULT 0, Tuesday3 BOOLEAN DEFAULT 0, Tuesday4 BOOLEAN DEFAULT 0, Tuesday5 BOOLEAN DEFAULT 0,
+    Wednesday1 BOOLEAN DEFAULT 0, Wednesday2 BOOLEAN DEFAULT 0, Wednesday3 BOOLEAN DEFAULT 0, Wednesday4 BOOLEAN DEFAULT 0,
+    Wednesday5 BOOLEAN DEFAULT 0, Thursday1 BOOLEAN DEFAULT 0, Thursday2 BOOLEAN DEFAULT 0, Thursday3 BOOLEAN DEFAULT 0,
+    Thursday4 BOOLEAN DEFAULT 0, Thursday5 BOOLEAN DEFAULT 0, Friday1 BOOLEAN DEFAULT 0, Friday2 BOOLEAN DEFAULT 0,
+    Friday3 BOOLEAN DEFAULT 0, Friday4 BOOLEAN DEFAULT 0, Friday5 BOOLEAN DEFAULT 0, Saturday BOOLEAN DEFAULT 0,
+    Saturday1 BOOLEAN DEFAULT 0, Saturday2 BOOLEAN DEFAULT 0, Saturday3 BOOLEAN DEFAULT 0, Saturday4 BOOLEAN DEFAULT 0,
+    Sunday1 BOOLEAN DEFAULT 0, Sunday2 BOOLEAN DEFAULT 0, Sunday3 BOOLEAN DEFAULT 0, Sunday4 BOOLEAN DEFAULT 0,
+    Sunday5 BOOLEAN DEFAULT 0);
+-- A report's working copy of the punches, labelled IN and OUT.
+CREATE TABLE LogTemp (compid TEXT, LogID TEXT, LogDate DATETIME, ShiftID TEXT, LogTime TEXT, Type TEXT, reason TEXT,
+    shiftstart TEXT, shiftend TEXT, empname TEXT, Department TEXT, CompanyName TEXT, shiftname TEXT);
 
 -- The punch log that the terminal downloads write, and the report tables that the report screens
 -- fill and the report windows read.
 CREATE TABLE log (comid TEXT, LogID TEXT, EmpName TEXT, MachineID TEXT, VerifyMode TEXT, InOutMode TEXT, LogDate DATETIME,
-    Workcode TEXT, LogTime TEXT, Deviceid TEXT);
+    Workcode TEXT, LogTime TEXT, Deviceid TEXT, LogMode TEXT, Type TEXT, reason TEXT);
 CREATE TABLE Absence (emp_id TEXT, absentdate DATETIME, empname TEXT, deptname TEXT, shiftname TEXT, CompanyName TEXT, compid TEXT);
 CREATE TABLE PresentReport (EmpId TEXT, EmpName TEXT, LogInTime TEXT, LogOutTime TEXT, WorkingHr TEXT, OTHr TEXT, LogStatus TEXT,
     CompanyId TEXT, DeptName TEXT, CompanyName TEXT, LogDate DATETIME);
+CREATE TABLE leavereport (emp_id TEXT, empname TEXT, deptname TEXT, description TEXT, NoOfDays TEXT, leaveDate DATETIME,
+    compid TEXT, comapnyname TEXT);
 CREATE TABLE LateEarly (emp_id TEXT, shiftname TEXT, deptname TEXT, logdate DATETIME, logtime TEXT, type TEXT, shiftSEDate TEXT,
     ShiftSETime TEXT, empname TEXT, comid TEXT, companyname TEXT);
 -- Id keeps the order of insertion, so each employee's "Totals=" row follows the daily rows.
@@ -104,3 +129,4 @@ CREATE TABLE MasterReportd (SrNo INTEGER PRIMARY KEY, MYear INTEGER, MMonth TEXT
 
 -- One company and its administrator (sign in as admin / admin).
 INSERT INTO admin (Userid, UserName, Pwd, CompanyId, CompanyName, checkuser) VALUES ('1', 'admin', 'admin', 1, 'Demo Company', '');
+INSERT INTO product (compid, WO, OT, HD) VALUES ('1', 'FILO', 'With OT', 'HD');

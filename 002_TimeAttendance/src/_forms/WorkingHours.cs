@@ -537,9 +537,7 @@ namespace TimeAttendance._forms
                             {
                                 logout_time = dtlgout1.Rows[loc2]["LogTime"].ToString();
                                 logout_time = nextdate + " " + logout_time;
-                                // The time is taken from the log_out_time argument plus one day,
-                                // so the fetched rows only decide whether this branch runs.
-                                logouttime = Convert.ToDateTime(tmp_Date + " " + log_out_time).AddDays(1);
+                                logouttime = Convert.ToDateTime(logout_time);
                                 logout_time = logouttime.ToString("HH:mm");
                             }
                         }
@@ -1216,9 +1214,7 @@ namespace TimeAttendance._forms
 
                                 logout_time = dtlgout.Rows[loc2]["LogTime"].ToString();
                                 logout_time = tmp_Date + " " + logout_time;
-                                // The time comes from the log_out_time argument, so the rows only
-                                // decide whether this assignment happens.
-                                logouttime = Convert.ToDateTime(tmp_Date + " " + log_out_time);
+                                logouttime = Convert.ToDateTime(logout_time);
                                 logout_time = logouttime.ToString("HH:mm");
                             }
                         }
@@ -1356,7 +1352,7 @@ namespace TimeAttendance._forms
                         rdrLogout.Close();
                         logout_time = dslout.Tables[0].Rows[0][0].ToString();
                         logout_time = tmp_Date + " " + logout_time;
-                        logouttime = Convert.ToDateTime(tmp_Date + " " + log_out_time);
+                        logouttime = Convert.ToDateTime(logout_time);
                         logout_time = logouttime.ToString("HH:mm");
 
                         calwhr = (logouttime.Subtract(logintime));
@@ -1378,7 +1374,7 @@ namespace TimeAttendance._forms
                     }
                     DataSet dslout1 = new DataSet();
                     OleDbCommand cmdLogout1 = new OleDbCommand("Select MAX(LogTime) from LogTemp where compid=? and (LogID=? and (LogDate =? and LogTime <= ?))", vl.cn);
-                    AddParameters(cmdLogout1, comid, empid, nextdate, empresttime);
+                    AddParameters(cmdLogout1, comid, empid, nextdate, empresttime1);
                     OleDbDataAdapter Logout1 = new OleDbDataAdapter();
                     Logout1.SelectCommand = cmdLogout1;
                     Logout1.Fill(dslout1);

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using TimeAttendance._module;
 using System.Data.OleDb;
-using TimeAttendance._report;
 namespace TimeAttendance._forms
 {
     public partial class frmOtherReports : Form

@@ -17,6 +17,15 @@ namespace TimeAttendance.forms
             InitializeComponent();
         }
 
+        private void btn_otherreports_Click(object sender, EventArgs e)
+        {
+            frmOtherReports or = new frmOtherReports();
+            or.Show();
+            // frmOtherReports brings this screen back when it closes; until then the flag stays set.
+            this.Close();
+            orptIsOpen = true;
+        }
+
         private void btn_logprint_Click(object sender, EventArgs e)
         {
             LogPrint lp = new LogPrint();

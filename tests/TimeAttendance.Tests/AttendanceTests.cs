@@ -1,0 +1,152 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TimeAttendance.Tests
+{
+    /// <summary>
+    /// The daily reports screen on one company: a day shift (09:00-18:00, 15 minutes' grace either
+    /// way, 60 minutes' lunch, 8 hours before overtime, half day at 4 hours or less; Saturdays
+    /// 09:00-13:00 with 4 hours) and a night shift (22:00-06:00), in the week of 6-12 Dec 2026.
+    /// </summary>
+    public class AttendanceTests : ProgramTest
+    {
+        private _forms.frmOtherReports daily;
+
+        private void Company()
+        {
+            Sql("insert into department (DeptID, DeptName, compid, Id) values ('1', 'SALES', '1', 1), ('2', 'STORES', '1', 2)");
+            Sql("insert into shift values ('1', 'GENERAL', '1', '09:00:00 AM', '06:00:00 PM', '15', '15', '13:00:00 PM', '14:00:00 PM', '60', '8', '0', '240', '09:00:00 AM', '01:00:00 PM', '4', '0', '120', 1, 0, 1)");
+            Sql("insert into shift values ('2', 'NIGHT', '1', '10:00:00 PM', '06:00:00 AM', '15', '15', '00:00:00', '00:00:00', '0', '8', '0', '240', '10:00:00 PM', '06:00:00 AM', '8', '0', '240', 0, 1, 2)");
+            Sql("insert into emp (compid, emp_id, machine_id, empname, deptname, deptid, shiftname, shiftid) values " +
+                "('1', '101', '1', 'ASHA', 'SALES', '1', 'GENERAL', '1'), ('1', '102', '2', 'RAVI', 'STORES', '2', 'GENERAL', '1'), ('1', '103', '3', 'NINA', 'SALES', '1', 'NIGHT', '2')");
+            Punch("101", "2026-12-08", "09:25:00", "19:10:00");
+            Punch("102", "2026-12-08", "08:40:00", "13:00:00");
+            Punch("103", "2026-12-08", "21:55:00");
+            Punch("103", "2026-12-09", "05:50:00");
+
+            var main = SignIn();
+            Field<ToolStripMenuItem>(main, "mnu_reports").PerformClick();
+            Field<Button>(main.MdiChildren.OfType<forms.frmQRpt>().Single(), "btn_otherreports").PerformClick();
+            daily = Application.OpenForms.OfType<_forms.frmOtherReports>().Single();
+        }
+
+        private void Punch(string id, string date, params string[] times)
+        {
+            foreach (string time in times)
+                Sql("insert into log (comid, LogID, EmpName, LogDate, LogTime) values ('1', ?, '', ?, ?)", id, date + " 00:00:00", time);
+        }
+
+        /// <summary>Chooses a report kind on the toolbar and the dates, then clicks the given button.</summary>
+        private void Run(string kind, int fromDay, int toDay, string button)
+        {
+            Field<ToolStripButton>(daily, kind).PerformClick();
+            Field<DateTimePicker>(daily, "dateTimePicker1").Value = new DateTime(2026, 12, fromDay);
+            Field<DateTimePicker>(daily, "dateTimePicker2").Value = new DateTime(2026, 12, toDay);
+            Assert.Empty(Answering(() => Field<Button>(daily, button).PerformClick()));
+        }
+
+        private string[] Rows(string sql)
+        {
+            return Sql(sql).Select(r => string.Join(" ", r.Select(v => v is DateTime ? ((DateTime)v).ToString("dd") : Convert.ToString(v)))).ToArray();
+        }
+
+        [Fact]
+        public void PresentReport_ListsWhoCame_WithHoursOvertimeAndHalfDays_AllAndByDepartment()
+        {
+            Company();
+            Run("btn_present", 8, 8, "btn_Show_report");
+            // ASHA: 09:25-19:10 less lunch is 8:45, 45 minutes over 8 hours; RAVI: 3:20 is a half
+            // day; NINA: the night shift's OUT is on the next morning.
+            var expected = new[]
+            {
+                "101 09:25 19:10 08:45:00 00:45 P SALES 08",
+                "102 08:40 13:00 03:20:00 0 HD STORES 08",
+                "103 21:55 05:50 07:55:00 0 P SALES 08",
+            };
+            const string present = "select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus, DeptName, LogDate from PresentReport order by EmpId";
+            Assert.Equal(expected, Rows(present));
+            Assert.Single(Application.OpenForms.OfType<_forms.ReportPresent>());
+
+            Field<Button>(daily, "btn_Dept_wise").PerformClick();
+            Assert.Equal(expected, Rows(present));
+            Assert.Single(Application.OpenForms.OfType<_forms.ReportPresentDept>());
+        }
+
+        [Fact]
+        public void AbsentReport_SkipsPresentLeaveHolidayAndWeeklyOffDays()
+        {
+            Company();
+            Sql("insert into Leave (comid, EmpID, LeaveDate, LeaveType, NoOfDays) values ('1', '101', '2026-12-07 00:00:00', 'CL', 1)");
+            Sql("insert into Holidays (Compid, HDate, HolidayName) values ('1', '2026-12-09 00:00:00', 'Festival')");
+            Sql("insert into AnnualLeave (comid, Emp_id, Sunday1) values ('1', 'ASHA,101', 1), ('1', 'RAVI,102', 1)");
+
+            Field<ToolStripButton>(daily, "btn_absent").PerformClick();
+            Field<ComboBox>(daily, "com_allemp").SelectedValue = "ASHA,101";
+            Run("btn_absent", 6, 12, "btn_Show_report");
+            Assert.Equal(new[] { "101 10", "101 11", "101 12" }, Rows("select emp_id, absentdate from Absence order by absentdate"));
+            Assert.Single(Application.OpenForms.OfType<_forms.AbsentReportOneEmp>());
+
+            Field<CheckBox>(daily, "checkBox1").Checked = true;
+            Field<ComboBox>(daily, "com_dept").SelectedValue = "STORES,2";
+            Run("btn_absent", 6, 9, "btn_Show_report");
+            Assert.Equal(new[] { "102 07" }, Rows("select emp_id, absentdate from Absence order by emp_id, absentdate"));
+            Assert.Single(Application.OpenForms.OfType<_forms.AbsentReportDept>());
+
+            Field<CheckBox>(daily, "checkBox1").Checked = false;
+            Run("btn_absent", 7, 9, "btn_allemp");
+            Assert.Equal(new[] { "102 07", "103 07" }, Rows("select emp_id, absentdate from Absence order by emp_id, absentdate"));
+            Assert.Single(Application.OpenForms.OfType<_forms.AbsentReportEmp>());
+        }
+
+        [Fact]
+        public void LeaveReport_ListsTheLeave_OfOneEmployeeAndOfAll()
+        {
+            Company();
+            Sql("insert into Leave (comid, EmpID, LeaveDate, LeaveType, NoOfDays) values ('1', '101', '2026-12-07 00:00:00', 'CL', 1), ('1', '102', '2026-12-10 00:00:00', 'SL', 0.5)");
+            Field<ToolStripButton>(daily, "btn_leaves").PerformClick();
+            Field<ComboBox>(daily, "com_allemp").SelectedValue = "ASHA,101";
+            Run("btn_leaves", 6, 12, "btn_Show_report");
+            Assert.Equal(new[] { "101 CL 1 07" }, Rows("select emp_id, description, NoOfDays, leaveDate from leavereport"));
+            Assert.Single(Application.OpenForms.OfType<_forms.LeaveReportEmp>());
+
+            Run("btn_leaves", 6, 12, "btn_allemp");
+            Assert.Equal(new[] { "101 CL 1 07", "102 SL 0.5 10" }, Rows("select emp_id, description, NoOfDays, leaveDate from leavereport order by emp_id"));
+            Assert.Single(Application.OpenForms.OfType<_forms.LeaveReportAll>());
+        }
+
+        [Fact]
+        public void LateAndEarlyReports_ListTheRightPeople_AllAndByDepartment()
+        {
+            Company();
+            Field<ToolStripButton>(daily, "btn_late_early").PerformClick();
+            Field<CheckBox>(daily, "chk_allemp").Checked = true;
+            Run("btn_late_early", 8, 8, "btn_late_comers");
+            Assert.Equal(new[] { "101" }, Rows("select emp_id from LateEarly"));
+            // Early comers have no grace: NINA's 21:55 for 22:00 counts.
+            Run("btn_late_early", 8, 8, "btn_early_comers");
+            Assert.Equal(new[] { "102", "103" }, Rows("select emp_id from LateEarly order by emp_id"));
+            Run("btn_late_early", 8, 8, "btn_early_goers");
+            Assert.Equal(new[] { "102" }, Rows("select emp_id from LateEarly"));
+            Assert.Single(Application.OpenForms.OfType<_forms.LatecomersAllEmp>());
+            Assert.Single(Application.OpenForms.OfType<_forms.EarlyComersAll>());
+            Assert.Single(Application.OpenForms.OfType<_forms.EarlyGoAllEmp>());
+
+            Field<CheckBox>(daily, "chk_allemp").Checked = false;
+            Field<ComboBox>(daily, "com_dept").SelectedValue = "SALES,1";
+            Run("btn_late_early", 8, 8, "btn_late_comers");
+            Assert.Equal(new[] { "101" }, Rows("select emp_id from LateEarly"));
+            Field<ComboBox>(daily, "com_dept").SelectedValue = "STORES,2";
+            Run("btn_late_early", 8, 8, "btn_late_comers");
+            Assert.Empty(Rows("select emp_id from LateEarly"));
+            Run("btn_late_early", 8, 8, "btn_early_comers");
+            Assert.Equal(new[] { "102" }, Rows("select emp_id from LateEarly"));
+            Run("btn_late_early", 8, 8, "btn_early_goers");
+            Assert.Equal(new[] { "102" }, Rows("select emp_id from LateEarly"));
+            Assert.NotEmpty(Application.OpenForms.OfType<_forms.LateComersDept>());
+            Assert.Single(Application.OpenForms.OfType<_forms.EarlyComersDept>());
+            Assert.Single(Application.OpenForms.OfType<_forms.EarlyGoDept>());
+        }
+    }
+}
