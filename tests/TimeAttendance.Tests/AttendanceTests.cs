@@ -72,6 +72,9 @@ namespace TimeAttendance.Tests
             Field<Button>(daily, "btn_Dept_wise").PerformClick();
             Assert.Equal(expected, Rows(present));
             Assert.Single(Application.OpenForms.OfType<_forms.ReportPresentDept>());
+
+            daily.Close();
+            Assert.Single(Application.OpenForms.OfType<forms.frmQRpt>());
         }
 
         [Fact]
@@ -147,6 +150,35 @@ namespace TimeAttendance.Tests
             Assert.NotEmpty(Application.OpenForms.OfType<_forms.LateComersDept>());
             Assert.Single(Application.OpenForms.OfType<_forms.EarlyComersDept>());
             Assert.Single(Application.OpenForms.OfType<_forms.EarlyGoDept>());
+        }
+    
+
+        [Fact]
+        public void Saturday_UsesTheSaturdayTimings()
+        {
+            Company();
+            Punch("101", "2026-12-12", "09:20:00", "14:30:00");
+            Run("btn_present", 12, 12, "btn_Show_report");
+            // 5:10 less lunch is 4:10, ten minutes over Saturday's 4 hours.
+            Assert.Equal(new[] { "101 09:20 14:30 04:10:00 00:10 P" }, Rows("select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus from PresentReport"));
+            // 20 minutes after the Saturday start is past the 15 minutes' grace.
+            Field<CheckBox>(daily, "chk_allemp").Checked = true;
+            Run("btn_late_early", 12, 12, "btn_late_comers");
+            Assert.Equal(new[] { "101" }, Rows("select emp_id from LateEarly"));
+        }
+
+        [Fact]
+        public void PairingModes_IntervalsLeaveOutTheBreaks_FilorTakesFirstInToLastOut()
+        {
+            Company();
+            Punch("101", "2026-12-10", "09:00:00", "13:00:00", "14:00:00", "18:30:00");
+            Sql("update product set WO = 'Intervals'");
+            Run("btn_present", 10, 10, "btn_Show_report");
+            Assert.Equal(new[] { "101 09:00 18:30 07:30:00 0 P" }, Rows("select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus from PresentReport"));
+
+            Sql("update product set WO = 'FILOR'");
+            Run("btn_present", 10, 10, "btn_Show_report");
+            Assert.Equal(new[] { "101 09:00 18:30 08:30:00 00:30 P" }, Rows("select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus from PresentReport"));
         }
     }
 }

@@ -29,8 +29,10 @@ namespace TimeAttendance.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
-                form.Close();
+            // A screen may open another as it closes (frmOtherReports brings back the reports screen).
+            for (int round = 0; round < 3 && Application.OpenForms.Count > 0; round++)
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    form.Close();
             Application.DoEvents();
             Directory.Delete(Folder, true);
         }
