@@ -180,5 +180,49 @@ namespace TimeAttendance.Tests
             Run("btn_present", 10, 10, "btn_Show_report");
             Assert.Equal(new[] { "101 09:00 18:30 08:30:00 00:30 P" }, Rows("select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus from PresentReport"));
         }
+    
+
+        [Fact]
+        public void MonthlyRegister_ShowsEachDayAndTheMonthsTotals_AndTheMasterReportItsHours()
+        {
+            Company();
+            Punch("101", "2026-12-10", "09:00:00", "12:00:00");
+            Sql("insert into Leave (comid, EmpID, LeaveDate, LeaveType, NoOfDays) values ('1', '101', '2026-12-07 00:00:00', 'CL', 1)");
+            Sql("insert into Holidays (Compid, HDate, HolidayName) values ('1', '2026-12-09 00:00:00', 'Festival')");
+            Sql("insert into AnnualLeave (comid, Emp_id, Sunday1, Sunday2, Sunday3, Sunday4) values ('1', 'ASHA,101', 1, 1, 1, 1)");
+            daily.Close();
+            Field<Button>(Application.OpenForms.OfType<forms.frmQRpt>().Single(), "btn_monthly").PerformClick();
+            var monthly = Application.OpenForms.OfType<_forms.frmMonthlyReports>().Single();
+            Field<DateTimePicker>(monthly, "dtp_month").Value = new DateTime(2026, 12, 1);
+            Field<CheckBox>(monthly, "chk_allemp").Checked = false;
+            Field<ComboBox>(monthly, "com_dept").SelectedValue = "SALES,1";
+            Assert.Empty(Answering(() => Field<Button>(monthly, "btn_register").PerformClick()));
+
+            Assert.Equal(new[] { "101", "103" }, Rows("select EmpId from MasterReport order by EmpId"));
+            // 8th: late and 45 minutes over; 10th: 2 hours, a half day; Sundays are weekly offs.
+            Assert.Equal(new[] { "2026 12 wo L CL 09:25 19:10 P 08:45:00 00:45 Hod 02:00:00 HD A wo" },
+                Rows("select yeari, monthi, [06s], [07s], [08In], [08Out], [08s], [08wh], [08ot], [09s], [10wh], [10s], [11s], [13s] from MasterReport where EmpId = '101'"));
+            // 31 days: 1 present and a half day, 23 absent and the other half, a holiday, 4 weekly offs, a leave, 1 late day.
+            Assert.Equal(new[] { "10:45 1.5 23.5 1 4 1 0:45 1" },
+                Rows("select TotalHr, TotalDay, TotalAbsent, TotalHoliday, TotalWeeklyOff, TotalLeave, TotalOT, TotalLateDays from MasterReport where EmpId = '101'"));
+            Assert.Single(Application.OpenForms.OfType<_forms.MonthlyReportDept>());
+
+            Assert.Empty(Answering(() => Field<Button>(monthly, "btn_master").PerformClick()));
+            Assert.Equal(32, Sql("select * from empreport where EmpId = '101'").Count);
+            Assert.Equal(new[] { "Totals= 10:45 0:45" }, Rows("select LogOutTime, WorkingHours, OTHours from empreport where EmpId = '101' and LogDate is null"));
+            Assert.Single(Application.OpenForms.OfType<_forms.MasterReportAll>());
+        }
+
+        [Fact]
+        public void MonthTotals_CountEachStatusCode()
+        {
+            Sql("insert into MasterReport (EmpId, CompanyId, [01s], [02s], [03s], [04s], [05s], [06s], [07s], [08s], [01wh], [02wh], [01ot]) " +
+                "values ('101', '1', 'P', 'A', 'Hod', 'wo', 'HD', 'L CL', 'L/2 SL', 'HDL', '08:30:00', '01:45:00', '00:30')");
+            _forms.frmMonthlyReports._count = 3;
+            _forms.totalcalculation.calculation("101", "1");
+            // present: P + half of HD + half of HDL; absent: A + half of HD; leave: L + L/2 + half of HDL.
+            Assert.Equal(new[] { "10:15 2 1.5 1 1 2 0:30 3" },
+                Rows("select TotalHr, TotalDay, TotalAbsent, TotalHoliday, TotalWeeklyOff, TotalLeave, TotalOT, TotalLateDays from MasterReport"));
+        }
     }
 }

@@ -26,6 +26,12 @@ namespace TimeAttendance.forms
             orptIsOpen = true;
         }
 
+        private void btn_monthly_Click(object sender, EventArgs e)
+        {
+            frmMonthlyReports mr = new frmMonthlyReports();
+            mr.Show();
+        }
+
         private void btn_logprint_Click(object sender, EventArgs e)
         {
             LogPrint lp = new LogPrint();
