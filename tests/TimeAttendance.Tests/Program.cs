@@ -86,13 +86,21 @@ namespace TimeAttendance.Tests
         {
             var shown = new List<string>();
             var timer = new Timer { Interval = 50 };
+            bool chosen = false;
+            if (dialog != null)
+                dialog.InitialDirectory = System.IO.Path.GetDirectoryName(file);
             timer.Tick += delegate
             {
                 Form dialogForm = dialog == null ? null : Field<Form>(dialog, "form");
-                if (dialogForm != null && dialogForm.Visible)
+                if (!chosen && dialogForm != null && dialogForm.Visible)
                 {
-                    Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    // Chosen after this tick returns, so that ticks go on closing the boxes it opens.
+                    chosen = true;
+                    dialogForm.BeginInvoke((Action)delegate
+                    {
+                        Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    });
                 }
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
