@@ -13,7 +13,19 @@ CREATE TABLE shift (ShiftID TEXT, ShiftName TEXT, compid TEXT, ShiftStart TEXT, 
     ShiftStartsat TEXT, ShiftEndsat TEXT, minhrs TEXT, otrnds TEXT, HalfDayMins TEXT, ApplyLunch INTEGER,
     ShiftEndOnNextDay INTEGER, Id INTEGER);
 CREATE TABLE emp (compid TEXT, emp_id TEXT, machine_id TEXT, empname TEXT, deptname TEXT, deptid TEXT, designame TEXT,
-    designationid TEXT, shiftname TEXT, shiftid TEXT, hdate DATETIME, zipcode TEXT, phoneno TEXT);
+    designationid TEXT, shiftname TEXT, shiftid TEXT, hdate DATETIME, zipcode TEXT, phoneno TEXT, passport TEXT,
+    disable INTEGER DEFAULT 0);
+
+-- The terminals (mserialno holds the device type) and what the terminal screen downloads from them:
+-- ZK users and fingerprints, FK enroll data and SBXPC enroll data (one row a finger, password or card).
+CREATE TABLE setip (machineid TEXT, ipaddress TEXT, machinename TEXT, mserialno TEXT, compid TEXT, port TEXT);
+CREATE TABLE userinfo (compid TEXT, MachineNumber TEXT, Enroll_Number TEXT, EmpName TEXT, Pass_word TEXT, Privilege TEXT,
+    Enabledi TEXT, cardno TEXT);
+CREATE TABLE fingertemplate (comid TEXT, MachineNo TEXT, EnrollNo TEXT, FingerIndex TEXT, Flagi TEXT, TmpData TEXT,
+    TmpLenght TEXT, cardno TEXT, pass_word TEXT);
+CREATE TABLE FingerAccess (comid TEXT, MachineNo TEXT, EnrollNo TEXT, TmpData TEXT);
+CREATE TABLE tblEnroll (comid TEXT, EMachineNumber INTEGER, EnrollNumber INTEGER, FingerNumber INTEGER, Privilige INTEGER,
+    Password1 INTEGER, FPdata BLOB);
 
 -- The punch log that the terminal downloads write, and the report tables that the report screens
 -- fill and the report windows read.

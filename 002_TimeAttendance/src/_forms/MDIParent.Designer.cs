@@ -21,6 +21,7 @@ namespace TimeAttendance._forms
             this.mnu_user = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_empupload = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_reports = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_download = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_exit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -31,6 +32,7 @@ namespace TimeAttendance._forms
             this.mnu_user,
             this.mnu_empupload,
             this.mnu_reports,
+            this.mnu_download,
             this.mnu_exit});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -53,6 +55,12 @@ namespace TimeAttendance._forms
             this.mnu_reports.Name = "mnu_reports";
             this.mnu_reports.Text = "&Reports";
             this.mnu_reports.Click += new System.EventHandler(this.mnu_reports_Click);
+            // 
+            // mnu_download
+            // 
+            this.mnu_download.Name = "mnu_download";
+            this.mnu_download.Text = "&Download";
+            this.mnu_download.Click += new System.EventHandler(this.mnu_download_Click);
             // 
             // mnu_exit
             // 
@@ -83,6 +91,7 @@ namespace TimeAttendance._forms
         private System.Windows.Forms.ToolStripMenuItem mnu_user;
         private System.Windows.Forms.ToolStripMenuItem mnu_empupload;
         private System.Windows.Forms.ToolStripMenuItem mnu_reports;
+        private System.Windows.Forms.ToolStripMenuItem mnu_download;
         private System.Windows.Forms.ToolStripMenuItem mnu_exit;
     }
 }

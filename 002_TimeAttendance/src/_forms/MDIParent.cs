@@ -46,6 +46,14 @@ namespace TimeAttendance._forms
             ShowChild(new forms.frmQRpt());
         }
 
+        private void mnu_download_Click(object sender, EventArgs e)
+        {
+            if (frmQDownload.ntIsOpen)
+                return;
+            frmQDownload.ntIsOpen = true;
+            ShowChild(new frmQDownload());
+        }
+
         private void mnu_exit_Click(object sender, EventArgs e)
         {
             this.Close();

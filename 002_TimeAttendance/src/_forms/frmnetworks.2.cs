@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace TimeAttendance._forms
 {
-    public class frmnetworks : System.Windows.Forms.Form
+    public partial class frmnetworks : System.Windows.Forms.Form
     {
         private AxSBXPCLib.AxSBXPC bpc;
         public static CallBack myCallBack;
@@ -14,8 +14,6 @@ namespace TimeAttendance._forms
         public AxFKATTENDOCXLib.AxFKAttendOcx FKAttend;
         private int fport;                      //当前连接的端口。
         public int iMachineNumber = 1;//in fact,this is the DEVICE ID NUMBER,NOT  MACHINE NUMBER.
-        public static zkemkeeper.CZKEMClass axCZKEM1 = new zkemkeeper.CZKEMClass();
-        public static bool bIsConnected = false;
 
         //清空 中控考勤机的使用的记录。清除掉后，机器就不里面就没有记录。
         private void btn_clearlogs_Click(object sender, System.EventArgs e)

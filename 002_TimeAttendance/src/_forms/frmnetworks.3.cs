@@ -54,7 +54,7 @@ namespace TimeAttendance._forms
                 // replaces everything and radioButton2 merges.
                 if (radioButton3.Checked == false)
                 {
-                    if (com_devicetype.Text == "--Wss--")
+                    if (com_devicetype.Text == "--Solrotix--")
                     {
                         // display has to be true for this device type. Otherwise the download is
                         // refused.
@@ -262,7 +262,7 @@ namespace TimeAttendance._forms
                             MessageBox.Show("Sorry.Your Device Will not support", "Info".ToUpper(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
-                    else if (com_devicetype.Text == "--WssAtt--")
+                    else if (com_devicetype.Text == "--SolrotixAtt--")
                     {
 
                         // All tblEnroll rows for this company are cleared before reading, so this
@@ -409,7 +409,7 @@ namespace TimeAttendance._forms
                         // Turns the terminal back on once the data has been saved.
                         bpc.EnableDevice(Program.gMachineNumber, 1);
                     }
-                    else if (com_devicetype.Text == "--WssAccess--")
+                    else if (com_devicetype.Text == "--SolrotixAccess--")
                     {
                         int icount = 0,fstrEnrollData2=0;
                         int iFlag4 = 1;
@@ -463,7 +463,7 @@ namespace TimeAttendance._forms
                     #region
                     // Refreshes only the checked employees. Their old rows are deleted and then
                     // reloaded from the device.
-                    if (com_devicetype.Text == "--Wss--")
+                    if (com_devicetype.Text == "--Solrotix--")
                     {
                         // The device must be connected before any rows are deleted.
                         if (bIsConnected == false)
@@ -558,7 +558,7 @@ namespace TimeAttendance._forms
                         }
 
                     }
-                    else if (com_devicetype.Text == "--WssAtt--")
+                    else if (com_devicetype.Text == "--SolrotixAtt--")
                     {
                         int iPrivilege = 0;
                         int idwEnrollNumber = 0;
@@ -726,7 +726,7 @@ namespace TimeAttendance._forms
                         bpc.EnableDevice(Program.gMachineNumber, 1);
 
                     }
-                    else if (com_devicetype.Text == "--WssAccess--")
+                    else if (com_devicetype.Text == "--SolrotixAccess--")
                     {
                         int iFlag4;
                         int fstrEnrollData2;

@@ -22,7 +22,7 @@ namespace TimeAttendance._forms{
             if (com_devicetype.Text != "--Select--")
             {
                 progressBar1.Visible = true;
-                if (com_devicetype.Text == "--Wss--")
+                if (com_devicetype.Text == "--Solrotix--")
                 {
 
                     if (!bIsConnected)
@@ -484,7 +484,7 @@ namespace TimeAttendance._forms{
                         MessageBox.Show("Error While Downloading", "error".ToUpper(), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                else if (com_devicetype.Text == "--WssAtt--")
+                else if (com_devicetype.Text == "--SolrotixAtt--")
                 {
                     int idwEnrollNumber = 0;
                     idnot = "";
@@ -646,7 +646,7 @@ namespace TimeAttendance._forms{
 
 
 
-                else if (com_devicetype.Text == "--WssAccess--")
+                else if (com_devicetype.Text == "--SolrotixAccess--")
                 {
                     // This device gives no record count, so a fixed large maximum is set, and the
                     // loop below never advances the bar.
