@@ -29,9 +29,13 @@ namespace TimeAttendance.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
-                form.Close();
-            Application.DoEvents();
+            // A closing form may open another (the terminal screen reopens the download screen).
+            for (int i = 0; i < 3 && Application.OpenForms.Count > 0; i++)
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    form.Close();
+                Application.DoEvents();
+            }
             Directory.Delete(Folder, true);
         }
 

@@ -7,7 +7,7 @@ using Xunit;
 namespace TimeAttendance.Tests
 {
     /// <summary>The terminal screen (frmnetworks) against the terminal stand-ins and a small TA_DEVICE_FILE.</summary>
-    public class TerminalTests : ProgramTest
+    public abstract class TerminalTest : ProgramTest
     {
         protected _forms.frmnetworks OpenNetworks()
         {
@@ -24,6 +24,50 @@ namespace TimeAttendance.Tests
             Assert.Equal(expected, Answering(() => Field<Button>(form, button).PerformClick(), DialogResult.Yes));
         }
 
+        protected const string Memory = "screen colour\nfirmware Ver 6.60\nclock 2024-01-05 10:00:00\nshown 7654321\n"
+            + "user 1 0 1 1234567 - ASHA\nuser 9 0 1 0 - STRANGER\nfinger 1 0 1 TPLA\n"
+            + "log 1 2024-01-05 08:00:00 1 0 0\nlog 1 2024-01-05 17:00:00 1 1 0\nlog 9 2024-01-05 08:05:00 1 0 0\n";
+
+        protected string DeviceFile { get { return Path.Combine(Folder, "terminal.txt"); } }
+
+        /// <summary>The terminal screen with two employees (machine ids 1 and 2) and a terminal of this type, not yet connected.</summary>
+        protected _forms.frmnetworks Networks(string type, string memory = Memory)
+        {
+            File.WriteAllText(DeviceFile, memory);
+            Environment.SetEnvironmentVariable("TA_DEVICE_FILE", DeviceFile);
+            Sql("insert into setip values ('1', '10.0.0.5', 'GATE', ?, '1', '4370')", type);
+            Sql("insert into emp (compid, emp_id, machine_id, empname) values ('1', '101', '1', 'ASHA RAO'), ('1', '102', '2', 'RAVI KUMAR')");
+            var net = OpenNetworks();
+            Field<ComboBox>(net, "ip_comb").Text = "10.0.0.5";
+            Field<ComboBox>(net, "com_devicetype").Text = type;
+            Field<ComboBox>(net, "com_port").Text = "4370";
+            return net;
+        }
+
+        protected _forms.frmnetworks Connected(string type, string memory = Memory)
+        {
+            var net = Networks(type, memory);
+            Click(net, "btn_connect", "Device Connected Successfully");
+            return net;
+        }
+
+        protected string[] Terminal(string kind)
+        {
+            return File.ReadAllLines(DeviceFile).Where(l => l.StartsWith(kind + " ")).ToArray();
+        }
+
+        protected static void Tick(Form net, int row, string card = null)
+        {
+            var grid = Field<DataGridView>(net, "dataGridView");
+            grid.Rows[row].Cells[0].Value = true;
+            if (card != null)
+                grid.Rows[row].Cells[3].Value = card;
+        }
+
+    }
+
+    public class TerminalTests : TerminalTest
+    {
         [Fact]
         public void TerminalList_AddRefusesADuplicateIp_DeleteAndReset()
         {
