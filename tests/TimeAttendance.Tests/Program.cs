@@ -29,11 +29,13 @@ namespace TimeAttendance.Tests
 
         public void Dispose()
         {
-            // A screen may open another as it closes (frmOtherReports brings back the reports screen).
-            for (int round = 0; round < 3 && Application.OpenForms.Count > 0; round++)
+            // A closing form may open another (the terminal screen reopens the download screen).
+            for (int i = 0; i < 3 && Application.OpenForms.Count > 0; i++)
+            {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
                     form.Close();
-            Application.DoEvents();
+                Application.DoEvents();
+            }
             Directory.Delete(Folder, true);
         }
 
