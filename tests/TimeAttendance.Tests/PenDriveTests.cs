@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,9 +12,7 @@ namespace TimeAttendance.Tests
         public void PunchFile_StoresKnownEmployeesPunchesOnce()
         {
             Sql("insert into emp (compid, emp_id, machine_id, empname) values ('1', '101', '1', 'ASHA RAO')");
-            string file = Path.Combine(Folder, "GetAllDeviceLog.txt");
-            File.WriteAllText(file, "Return(result=\"success\" dev_id=\"1\" total=\"2\"\ntime=\"2024-01-05 08:00:00\" id=\"1\" name=\"ASHA\"\n"
-                + "time=\"2024-01-05 08:05:00\" id=\"9\" name=\"X\"\n)");
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "punches.txt");
             var main = SignIn();
             Field<ToolStripMenuItem>(main, "mnu_download").PerformClick();
             Application.DoEvents();
