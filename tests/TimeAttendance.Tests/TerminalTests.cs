@@ -19,7 +19,7 @@ namespace TimeAttendance.Tests
             return main.MdiChildren.OfType<_forms.frmnetworks>().Single();
         }
 
-        protected void Click(Form form, string button, params string[] expected)
+        protected static void Click(Form form, string button, params string[] expected)
         {
             Assert.Equal(expected, Answering(() => Field<Button>(form, button).PerformClick(), DialogResult.Yes));
         }
@@ -51,9 +51,19 @@ namespace TimeAttendance.Tests
             return net;
         }
 
-        protected string[] Terminal(string kind)
+        internal string[] Terminal(string kind)
         {
             return File.ReadAllLines(DeviceFile).Where(l => l.StartsWith(kind + " ")).ToArray();
+        }
+
+        /// <summary>Download logs, twice: the known employee's punches are stored once, the unknown id is shown.</summary>
+        protected void DownloadsKnownPunchesOnce(Form net, string unknownIdsLabel)
+        {
+            for (int i = 0; i < 2; i++)
+                Click(net, "btn_download", "Data Downloaded Successfully");
+            Assert.Equal(new[] { "101 ASHA RAO 1 2024-01-05 08:00:00", "101 ASHA RAO 1 2024-01-05 17:00:00" },
+                Sql("select LogID, EmpName, MachineID, LogDate, LogTime from log order by LogTime").Select(r => string.Format("{0} {1} {2} {3:yyyy-MM-dd} {4}", r)));
+            Assert.Equal("ID ,9 is not regestred in Application", Field<Label>(net, unknownIdsLabel).Text);
         }
 
         protected static void Tick(Form net, int row, string card = null)

@@ -16,12 +16,7 @@ namespace TimeAttendance.Tests
             var net = Networks(Zk);
             Click(net, "btn_download", "Please connect the device first. !Error");
             Click(net, "btn_connect", "Device Connected Successfully");
-            Click(net, "btn_download", "Data Downloaded Successfully");
-            Click(net, "btn_download", "Data Downloaded Successfully");
-            Assert.Equal(new[] { "101 ASHA RAO 1 2024-01-05 08:00:00 0", "101 ASHA RAO 1 2024-01-05 17:00:00 1" },
-                Sql("select LogID, EmpName, MachineID, LogDate, LogTime, InOutMode from log order by LogTime")
-                    .Select(r => string.Format("{0} {1} {2} {3:yyyy-MM-dd} {4} {5}", r)));
-            Assert.Equal("ID ,9 is not regestred in Application", Field<Label>(net, "label24").Text);
+            DownloadsKnownPunchesOnce(net, "label24");
         }
 
         [Fact]
