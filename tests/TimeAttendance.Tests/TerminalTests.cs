@@ -35,10 +35,10 @@ namespace TimeAttendance.Tests
         {
             File.WriteAllText(DeviceFile, memory);
             Environment.SetEnvironmentVariable("TA_DEVICE_FILE", DeviceFile);
-            Sql("insert into setip values ('1', '10.0.0.5', 'GATE', ?, '1', '4370')", type);
+            Sql("insert into setip values ('1', '127.0.0.1', 'GATE', ?, '1', '4370')", type);
             Sql("insert into emp (compid, emp_id, machine_id, empname) values ('1', '101', '1', 'ASHA RAO'), ('1', '102', '2', 'RAVI KUMAR')");
             var net = OpenNetworks();
-            Field<ComboBox>(net, "ip_comb").Text = "10.0.0.5";
+            Field<ComboBox>(net, "ip_comb").Text = "127.0.0.1";
             Field<ComboBox>(net, "com_devicetype").Text = type;
             Field<ComboBox>(net, "com_port").Text = "4370";
             return net;
@@ -84,20 +84,20 @@ namespace TimeAttendance.Tests
             var net = OpenNetworks();
             Field<TextBox>(net, "textBox1").Text = "1";
             Field<TextBox>(net, "textBox2").Text = "GATE";
-            Field<TextBox>(net, "textBox3").Text = "10.0.0.5";
+            Field<TextBox>(net, "textBox3").Text = "127.0.0.1";
             Field<ComboBox>(net, "comboBox1").Text = "--Solrotix--";
             Field<TextBox>(net, "text_port").Text = "4370";
             Click(net, "btnIp_add", "Data Save Successfuly");
             Click(net, "btnIp_add", "IP is Already Assigned");
-            Assert.Equal("1 10.0.0.5 GATE --Solrotix-- 1 4370", string.Join(" ", Sql("select * from setip").Single()));
+            Assert.Equal("1 127.0.0.1 GATE --Solrotix-- 1 4370", string.Join(" ", Sql("select * from setip").Single()));
             var item = Field<ListView>(net, "lstv_Exam").Items.Cast<ListViewItem>().Single();
-            Assert.Equal("1 GATE 10.0.0.5 --Solrotix--", string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
+            Assert.Equal("1 GATE 127.0.0.1 --Solrotix--", string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
 
             Click(net, "btnIp_reset");
             Assert.Equal("", Field<TextBox>(net, "textBox3").Text);
             item.Focused = true;
             item.Selected = true;
-            Assert.Equal("10.0.0.5", Field<TextBox>(net, "textBox3").Text);
+            Assert.Equal("127.0.0.1", Field<TextBox>(net, "textBox3").Text);
             Click(net, "btnIp_delete", "Data Deleted Successfully");
             Assert.Empty(Sql("select * from setip"));
             Assert.Empty(Field<ListView>(net, "lstv_Exam").Items);
