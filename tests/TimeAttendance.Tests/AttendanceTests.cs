@@ -47,6 +47,12 @@ namespace TimeAttendance.Tests
             Assert.Empty(Answering(() => Field<Button>(daily, button).PerformClick()));
         }
 
+        /// <summary>How many windows of exactly this type are open (some report windows derive from others).</summary>
+        private static int Open<T>()
+        {
+            return Application.OpenForms.Cast<Form>().Count(f => f.GetType() == typeof(T));
+        }
+
         private string[] Rows(string sql)
         {
             return Sql(sql).Select(r => string.Join(" ", r.Select(v => v is DateTime ? ((DateTime)v).ToString("dd") : Convert.ToString(v)))).ToArray();
@@ -67,11 +73,11 @@ namespace TimeAttendance.Tests
             };
             const string present = "select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus, DeptName, LogDate from PresentReport order by EmpId";
             Assert.Equal(expected, Rows(present));
-            Assert.Single(Application.OpenForms.OfType<_forms.ReportPresent>());
+            Assert.Equal(1, Open<_forms.ReportPresent>());
 
             Field<Button>(daily, "btn_Dept_wise").PerformClick();
             Assert.Equal(expected, Rows(present));
-            Assert.Single(Application.OpenForms.OfType<_forms.ReportPresentDept>());
+            Assert.Equal(1, Open<_forms.ReportPresentDept>());
 
             daily.Close();
             Assert.Single(Application.OpenForms.OfType<forms.frmQRpt>());
@@ -89,18 +95,18 @@ namespace TimeAttendance.Tests
             Field<ComboBox>(daily, "com_allemp").SelectedValue = "ASHA,101";
             Run("btn_absent", 6, 12, "btn_Show_report");
             Assert.Equal(new[] { "101 10", "101 11", "101 12" }, Rows("select emp_id, absentdate from Absence order by absentdate"));
-            Assert.Single(Application.OpenForms.OfType<_forms.AbsentReportOneEmp>());
+            Assert.Equal(1, Open<_forms.AbsentReportOneEmp>());
 
             Field<CheckBox>(daily, "checkBox1").Checked = true;
             Field<ComboBox>(daily, "com_dept").SelectedValue = "STORES,2";
             Run("btn_absent", 6, 9, "btn_Show_report");
             Assert.Equal(new[] { "102 07" }, Rows("select emp_id, absentdate from Absence order by emp_id, absentdate"));
-            Assert.Single(Application.OpenForms.OfType<_forms.AbsentReportDept>());
+            Assert.Equal(1, Open<_forms.AbsentReportDept>());
 
             Field<CheckBox>(daily, "checkBox1").Checked = false;
             Run("btn_absent", 7, 9, "btn_allemp");
             Assert.Equal(new[] { "102 07", "103 07" }, Rows("select emp_id, absentdate from Absence order by emp_id, absentdate"));
-            Assert.Single(Application.OpenForms.OfType<_forms.AbsentReportEmp>());
+            Assert.Equal(1, Open<_forms.AbsentReportEmp>());
         }
 
         [Fact]
@@ -112,11 +118,11 @@ namespace TimeAttendance.Tests
             Field<ComboBox>(daily, "com_allemp").SelectedValue = "ASHA,101";
             Run("btn_leaves", 6, 12, "btn_Show_report");
             Assert.Equal(new[] { "101 CL 1 07" }, Rows("select emp_id, description, NoOfDays, leaveDate from leavereport"));
-            Assert.Single(Application.OpenForms.OfType<_forms.LeaveReportEmp>());
+            Assert.Equal(1, Open<_forms.LeaveReportEmp>());
 
             Run("btn_leaves", 6, 12, "btn_allemp");
             Assert.Equal(new[] { "101 CL 1 07", "102 SL 0.5 10" }, Rows("select emp_id, description, NoOfDays, leaveDate from leavereport order by emp_id"));
-            Assert.Single(Application.OpenForms.OfType<_forms.LeaveReportAll>());
+            Assert.Equal(1, Open<_forms.LeaveReportAll>());
         }
 
         [Fact]
@@ -132,9 +138,9 @@ namespace TimeAttendance.Tests
             Assert.Equal(new[] { "102", "103" }, Rows("select emp_id from LateEarly order by emp_id"));
             Run("btn_late_early", 8, 8, "btn_early_goers");
             Assert.Equal(new[] { "102" }, Rows("select emp_id from LateEarly"));
-            Assert.Single(Application.OpenForms.OfType<_forms.LatecomersAllEmp>());
-            Assert.Single(Application.OpenForms.OfType<_forms.EarlyComersAll>());
-            Assert.Single(Application.OpenForms.OfType<_forms.EarlyGoAllEmp>());
+            Assert.Equal(1, Open<_forms.LatecomersAllEmp>());
+            Assert.Equal(1, Open<_forms.EarlyComersAll>());
+            Assert.Equal(1, Open<_forms.EarlyGoAllEmp>());
 
             Field<CheckBox>(daily, "chk_allemp").Checked = false;
             Field<ComboBox>(daily, "com_dept").SelectedValue = "SALES,1";
@@ -147,9 +153,9 @@ namespace TimeAttendance.Tests
             Assert.Equal(new[] { "102" }, Rows("select emp_id from LateEarly"));
             Run("btn_late_early", 8, 8, "btn_early_goers");
             Assert.Equal(new[] { "102" }, Rows("select emp_id from LateEarly"));
-            Assert.NotEmpty(Application.OpenForms.OfType<_forms.LateComersDept>());
-            Assert.Single(Application.OpenForms.OfType<_forms.EarlyComersDept>());
-            Assert.Single(Application.OpenForms.OfType<_forms.EarlyGoDept>());
+            Assert.NotEqual(0, Open<_forms.LateComersDept>());
+            Assert.Equal(1, Open<_forms.EarlyComersDept>());
+            Assert.Equal(1, Open<_forms.EarlyGoDept>());
         }
     
 
@@ -205,12 +211,12 @@ namespace TimeAttendance.Tests
             // 31 days: 1 present and a half day, 23 absent and the other half, a holiday, 4 weekly offs, a leave, 1 late day.
             Assert.Equal(new[] { "10:45 1.5 23.5 1 4 1 0:45 1" },
                 Rows("select TotalHr, TotalDay, TotalAbsent, TotalHoliday, TotalWeeklyOff, TotalLeave, TotalOT, TotalLateDays from MasterReport where EmpId = '101'"));
-            Assert.Single(Application.OpenForms.OfType<_forms.MonthlyReportDept>());
+            Assert.Equal(1, Open<_forms.MonthlyReportDept>());
 
             Assert.Empty(Answering(() => Field<Button>(monthly, "btn_master").PerformClick()));
             Assert.Equal(32, Sql("select * from empreport where EmpId = '101'").Count);
             Assert.Equal(new[] { "Totals= 10:45 0:45" }, Rows("select LogOutTime, WorkingHours, OTHours from empreport where EmpId = '101' and LogDate is null"));
-            Assert.Single(Application.OpenForms.OfType<_forms.MasterReportAll>());
+            Assert.Equal(1, Open<_forms.MasterReportAll>());
         }
 
         [Fact]

@@ -1,46 +1,14 @@
-using System;
-using System.Windows.Forms;
-
 namespace TimeAttendance._forms
 {
-    public partial class LeaveReportAll : Form
+    /// <summary>
+    /// The leave report of all employees: the window of LeaveReportEmp, on the leavereport rows that frmOtherReports writes for every employee.
+    /// </summary>
+    public class LeaveReportAll : LeaveReportEmp
     {
-
-        TimeAttendance._class.clsODBC cls_Con = new TimeAttendance._class.clsODBC();
-
-        System.Data.OleDb.OleDbCommand cmdForm = new System.Data.OleDb.OleDbCommand();
-
-        TimeAttendance._class.cls_myFunctions clsmyFunction = new TimeAttendance._class.cls_myFunctions();
-
         public LeaveReportAll()
         {
-            InitializeComponent();
-        }
-        string comid;
-        private void LeaveReportAll_Load(object sender, EventArgs e)
-        {
-            comid = clsmyFunction.get_compid();
-            // The id is copied into the hidden toolstrip box so the FillBy button queries the same
-            // company.
-            compidToolStripTextBox.Text = comid;
-            // The rows are loaded through FillBy1 before RefreshReport so the report shows them.
-            // ClearBeforeFill replaces any earlier rows.
-            this.leavereportTableAdapter.FillBy1(this.LeaveReport.leavereport, comid);
-            this.reportViewer1.RefreshReport();
-        }
-
-        private void fillByToolStripButton_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                this.leavereportTableAdapter.FillBy(this.LeaveReport.leavereport, compidToolStripTextBox.Text);
-            }
-            catch (System.Exception ex)
-            {
-                // A failed query shows its message instead of closing the form.
-                System.Windows.Forms.MessageBox.Show(ex.Message);
-            }
-
+            this.Name = "LeaveReportAll";
+            this.Text = "LeaveReportAll";
         }
     }
 }
