@@ -11,7 +11,6 @@ namespace System.Data.OleDb
         Integer = 3,
         Double = 5,
         Date = 7,
-        Boolean = 11,
         Char = 129,
         WChar = 130,
         Numeric = 131,
