@@ -28,7 +28,7 @@ namespace zkemkeeper
         }
 
         /// <summary>True for a colour-screen terminal, whose users are read by string ids (SSR_ calls).</summary>
-        public bool IsColourScreen(int dwMachineNumber)
+        public bool IsTFTMachine(int dwMachineNumber)
         {
             return Ready() && memory.Screen == "colour";
         }

@@ -109,7 +109,7 @@ namespace TimeAttendance._forms
             if (com_devicetype.Text == "--Solrotix--")
             {
                 connected = bIsConnected = axCZKEM1.Connect_Net(ip, port);
-                display = connected && axCZKEM1.IsColourScreen(iMachineNumber);
+                display = connected && axCZKEM1.IsTFTMachine(iMachineNumber);
             }
             else if (com_devicetype.Text == "--SolrotixAtt--")
                 connected = SBXPC1.ConnectTcpip(Program.gMachineNumber, ref ip, port, 0);
