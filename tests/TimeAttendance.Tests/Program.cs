@@ -89,6 +89,7 @@ namespace TimeAttendance.Tests
             var shown = new List<string>();
             var timer = new Timer { Interval = 50 };
             bool chosen = false;
+            var answered = new HashSet<Form>();
             if (dialog != null)
                 dialog.InitialDirectory = System.IO.Path.GetDirectoryName(file);
             timer.Tick += delegate
@@ -106,7 +107,11 @@ namespace TimeAttendance.Tests
                 }
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
-                    shown.Add(Field<string>(box, "msgbox_text"));
+                    if (answered.Add(box))
+                        shown.Add(Field<string>(box, "msgbox_text"));
+                    // Answered again on every tick until it closes: an answer given before the box's
+                    // modal loop has begun is not acted on, and the same answer again changes nothing.
+                    box.DialogResult = DialogResult.None;
                     box.DialogResult = answer;
                 }
             };
