@@ -83,6 +83,8 @@ namespace TimeAttendance._forms
             DateTime first = new DateTime(dtp_month.Value.Year, dtp_month.Value.Month, 1);
             DateTime last = first.AddMonths(1).AddDays(-1);
 
+            // The connection stays open for the whole run, as frmOtherReports keeps its own; the
+            // classes called for each day use connections of their own.
             cls_Con.connCheck();
             Execute("delete from LogTemp where compid=?", comid);
             Execute("delete from MasterReport where CompanyId=?", comid);
@@ -93,7 +95,6 @@ namespace TimeAttendance._forms
                 cmdemp.Parameters.AddWithValue("@deptid", com_dept.Text.Split(',')[1]);
             DataTable emps = new DataTable();
             new OleDbDataAdapter(cmdemp).Fill(emps);
-            cls_Con.cn.Close();
             product.productsetup(comid);
 
             progressBar1.Maximum = emps.Rows.Count;
@@ -158,18 +159,15 @@ namespace TimeAttendance._forms
                     columns += ",[" + dd + "In],[" + dd + "Out],[" + dd + "s],[" + dd + "wh],[" + dd + "ot]";
                     values.AddRange(new object[] { log_in, log_out, status_, total_whr, ot_hr });
 
-                    cls_Con.connCheck();
                     Execute("insert into empreport (EmpId,EmpName,DeptName,LogDate,LogInTime,LogOutTime,WorkingHours,OTHours,CompanyId,CompanyName) values (?,?,?,?,?,?,?,?,?,?)",
                         empid, empname, deptname, date, log_in, log_out, total_whr, ot_hr, comid, Companyname);
-                    cls_Con.cn.Close();
                 }
-                cls_Con.connCheck();
                 Execute("insert into MasterReport (" + columns + ") values (?" + new string(',', values.Count - 1).Replace(",", ",?") + ")", values.ToArray());
-                cls_Con.cn.Close();
 
                 totalcalculation.calculation(empid, comid);
                 TotalCalculationForMaster.calculation(empid, comid);
             }
+            cls_Con.cn.Close();
         }
     }
 }
