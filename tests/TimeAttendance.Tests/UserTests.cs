@@ -76,6 +76,7 @@ namespace TimeAttendance.Tests
             Field<CheckBox>(users, "chkleave").Checked = true;
             Assert.Equal(new[] { "Data Edit successfully" }, Answering(() => Field<ToolStripButton>(users, "btn_Edit").PerformClick()));
             Assert.Equal(new object[] { "pw2", "000000100001" }, Sql("select Pwd, checkuser from admin where UserName = 'clerk'").Single());
+            Assert.Equal(new[] { "admin/admin", "clerk/pw2" }, Listed(users));
 
             Assert.Equal(new[] { "Data Deleted Successfully" }, Answering(() => Field<ToolStripButton>(users, "btn_Delete").PerformClick()));
             Assert.Empty(Sql("select * from admin where UserName = 'clerk'"));

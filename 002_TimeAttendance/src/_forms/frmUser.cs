@@ -586,6 +586,7 @@ namespace TimeAttendance._forms
                 clsCon.cn.Close();
 
                 MessageBox.Show("Data Edit successfully", "info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                list_Data();
             }
             catch
             {
