@@ -44,6 +44,18 @@ namespace TimeAttendance.Tests
         }
 
         [Fact]
+        public void ShippedSampleWorkbook_IsImported()
+        {
+            var upload = OpenUpload();
+            var shown = Answering(() => Field<Button>(upload, "button1").PerformClick(),
+                dialog: Field<OpenFileDialog>(upload, "openFileDialog1"), file: Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sample Emp Details.xls"));
+
+            Assert.Equal(new[] { "Data uploaded successfully." }, shown);
+            Assert.Equal(new object[] { "1", "SAMPLE EMPLOYEE", "ACCOUNTS", "ACCOUNTANT", "GENERAL" },
+                Sql("select emp_id, empname, deptname, designame, shiftname from emp").Single());
+        }
+
+        [Fact]
         public void RowOfAnotherCompany_StopsTheImport()
         {
             var upload = OpenUpload();
