@@ -93,6 +93,8 @@ namespace TimeAttendance._forms
 			// example " (".
 			int startIndex = resultStr.IndexOf ("success")+9;
 			int endIndex = resultStr.IndexOf (")") ;
+			if (endIndex < 0)
+				endIndex = resultStr.Length ;
             string returnStr = resultStr.Substring(startIndex, endIndex - startIndex);
 			return returnStr ;
 			
