@@ -66,6 +66,8 @@ namespace TimeAttendance._forms
                     return;
                 }
                 axCZKEM1.EnableDevice(iMachineNumber, false);
+                try
+                {
                 cls_Con.cn.Open();
                 // The last grid row is skipped because it is the blank new-row placeholder the
                 // grid adds when users may add rows.
@@ -136,7 +138,13 @@ namespace TimeAttendance._forms
                         MessageBox.Show("Employee Id " + nUID + " is Not registred in Device. Registred and try again!", "Info".ToUpper(), MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Information);
                     }
                 }
-                cls_Con.cn.Close();
+                }
+                finally
+                {
+                    cls_Con.cn.Close();
+                    this.Cursor = Cursors.Default;
+                    axCZKEM1.EnableDevice(iMachineNumber, true);
+                }
                 // Shown after the loop finishes, whether or not any row failed.
                 MessageBox.Show("Employee Name Updated Successfully", "Info".ToUpper(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 axCZKEM1.RefreshData(iMachineNumber);//the data in the device should be refreshed
