@@ -72,7 +72,7 @@ namespace TimeAttendance._forms
 
             //clculation from log-in table
             OleDbDataReader dr = cmd.ExecuteReader();
-            if (dr.Read())
+            if (dr.Read() && !dr.IsDBNull(0))
             {
                 dr.Close();
                 try
