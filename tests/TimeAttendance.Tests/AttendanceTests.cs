@@ -79,6 +79,13 @@ namespace TimeAttendance.Tests
             Assert.Equal(expected, Rows(present));
             Assert.Equal(1, Open<_forms.ReportPresentDept>());
 
+            // A day shift from 00:30 takes punches from midnight on.
+            Sql("insert into shift values ('3', 'EARLY', '1', '00:30:00 AM', '08:30:00 AM', '15', '15', '00:00:00', '00:00:00', '0', '8', '0', '240', '00:30:00 AM', '08:30:00 AM', '8', '0', '240', 0, 0, 3)");
+            Sql("update emp set shiftname = 'EARLY', shiftid = '3' where emp_id = '102'");
+            Punch("102", "2026-12-10", "00:20:00", "08:40:00");
+            Run("btn_present", 10, 10, "btn_Show_report");
+            Assert.Equal(new[] { "102 00:20 08:40 08:20:00 00:20 P" }, Rows("select EmpId, LogInTime, LogOutTime, WorkingHr, OTHr, LogStatus from PresentReport"));
+
             daily.Close();
             Assert.Single(Application.OpenForms.OfType<forms.frmQRpt>());
         }

@@ -51,8 +51,9 @@ namespace TimeAttendance._forms
             //swiping time validation
 
             DateTime dt = Convert.ToDateTime(sss);
-            // Opens the window an hour early, so with a 09:00 start, swipes from 08:00 count.
-            DateTime dt2 = dt.AddHours(-1);
+            // Opens the window an hour early, so with a 09:00 start, swipes from 08:00 count. For
+            // 00:30 it opens at 00:00 of the same day.
+            DateTime dt2 = dt.TimeOfDay < TimeSpan.FromHours(1) ? dt.Date : dt.AddHours(-1);
             string sstart = dt2.ToString("HH:mm");
 
             currentmin = sstart;

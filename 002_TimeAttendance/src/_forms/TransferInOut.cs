@@ -54,9 +54,9 @@ namespace TimeAttendance._forms
 
 
                   // The window opens one hour before the shift starts. For Sstart 08:00 it opens
-                  // at 07:00. For 00:30 the time of day becomes 23:30.
+                  // at 07:00. For 00:30 it opens at 00:00 of the same day.
                   DateTime castingvvv = Convert.ToDateTime(Sstart);
-                  DateTime buffer_dt = castingvvv.AddHours(-1);
+                  DateTime buffer_dt = castingvvv.TimeOfDay < TimeSpan.FromHours(1) ? castingvvv.Date : castingvvv.AddHours(-1);
                   
                   buffer_time = buffer_dt.ToString("HH:mm");
                  

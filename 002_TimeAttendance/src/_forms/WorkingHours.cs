@@ -138,8 +138,9 @@ namespace TimeAttendance._forms
            
 
             // Punches are searched from one hour before shift start. For example, a 09:00 start
-            // gives 08:00, so an early arrival within that hour still counts.
-            DateTime LogINTime = D1.AddHours(-1);
+            // gives 08:00, so an early arrival within that hour still counts. A 00:30 start gives
+            // 00:00 of the same day.
+            DateTime LogINTime = D1.TimeOfDay < TimeSpan.FromHours(1) ? D1.Date : D1.AddHours(-1);
             TimeSpan empintime = LogINTime.TimeOfDay;
             // This is the shift end time of day. It is used as the cutoff for next-day punches on
             // shifts that run past midnight.
@@ -938,7 +939,7 @@ namespace TimeAttendance._forms
                 DateTime D3 = Convert.ToDateTime(sat_Sstart);
                 DateTime D4 = Convert.ToDateTime(sat_Send);
                 
-                DateTime LogINTime1 = D3.AddHours(-1);
+                DateTime LogINTime1 = D3.TimeOfDay < TimeSpan.FromHours(1) ? D3.Date : D3.AddHours(-1);
 
                 TimeSpan empintime1 = LogINTime1.TimeOfDay;
                 TimeSpan empresttime1 = D4.TimeOfDay;
