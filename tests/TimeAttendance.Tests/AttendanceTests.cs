@@ -114,6 +114,11 @@ namespace TimeAttendance.Tests
             Run("btn_absent", 7, 9, "btn_allemp");
             Assert.Equal(new[] { "102 07", "103 07" }, Rows("select emp_id, absentdate from Absence order by emp_id, absentdate"));
             Assert.Equal(1, Open<_forms.AbsentReportEmp>());
+
+            // With no employee chosen nothing is reported, and the last report stays.
+            Field<ComboBox>(daily, "com_allemp").Text = "";
+            Assert.Equal(new[] { "Select Employee" }, Answering(() => Field<Button>(daily, "btn_Show_report").PerformClick()));
+            Assert.Equal(2, Sql("select * from Absence").Count);
         }
 
         [Fact]

@@ -453,6 +453,12 @@ namespace TimeAttendance._forms
             else if (label1.Text == "Absent Reports" & checkBox1.Checked == false)
             {
 
+                if (com_allemp.Text.Split(',').Length < 2)
+                {
+                    MessageBox.Show("Select Employee", "Info".ToUpper(),
+                          MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 Companyname = clsmyFunction.get_compname();
                 cls_Con.cn.Open();
                 OleDbCommand cmd3 = new OleDbCommand("delete from LogTemp where compid='" + comid + "'", cls_Con.cn);
@@ -478,9 +484,8 @@ namespace TimeAttendance._forms
                     progressBar1.Maximum = (toDT - fromDate).Days + 1;
                     progressBar1.Value = 0;
                     // The combo text must be "empname,emp_id", as built by combo_emp or the
-                    // search. With nothing chosen there is no comma, and removeid[1] throws
-                    // IndexOutOfRangeException before any row is written. The report tables have
-                    // already been emptied by then.
+                    // search. A text with no comma is turned away at the top of this branch,
+                    // before the report tables are emptied.
                     string empid1 = com_allemp.Text;
                     string[] removeid = empid1.Split(',');
                     empid = removeid[1];
@@ -661,6 +666,12 @@ namespace TimeAttendance._forms
             }
             else if (label1.Text == "Leave Reports")
             {
+                if (com_allemp.Text.Split(',').Length < 2)
+                {
+                    MessageBox.Show("Select Employee", "Info".ToUpper(),
+                          MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 Companyname = clsmyFunction.get_compname();
                 cls_Con.cn.Open();
                 // The leave reports clear only leavereport; LogTemp is not touched here.
@@ -668,8 +679,8 @@ namespace TimeAttendance._forms
                 cmderase.ExecuteNonQuery();
                 cls_Con.cn.Close();
 
-                // The leave report covers the one employee chosen in com_allemp. It needs a
-                // "name,id" selection, or [1] throws.
+                // The leave report covers the one employee chosen in com_allemp. A text with no
+                // comma is turned away at the top of this branch.
                 string raid = com_allemp.Text;
                 string[] arr_id = raid.Split(',');
                 empid = arr_id[1];
