@@ -38,26 +38,37 @@ namespace TimeAttendance._forms
                     {
                         path = openFileDialog1.FileName;
                         sourcepath = sourcepath + path;
+                        OleDbConnection conn = new OleDbConnection(cs);
+                        OleDbDataReader dr;
+                        try
+                        {
                         con.Open();
 
-                        OleDbConnection conn = new OleDbConnection(cs);
                         conn.Open();
 
                         // Rows are only read from a worksheet named Sheet1. A workbook whose first
                         // sheet has another name fails here.
                         OleDbCommand go = new OleDbCommand("select * from [Sheet1$]", conn);
-                        OleDbDataReader dr = go.ExecuteReader();
+                        dr = go.ExecuteReader();
+                        }
+                        catch (Exception ex)
+                        {
+                            con.Close();
+                            conn.Close();
+                            MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         progressBar1.Visible = true;
                         progressBar1.Value = 0;
                         // The bar's maximum is fixed at 3000 and it moves up by one for each row
-                        // read. Raising Value above Maximum throws, so any row past the 3000th
-                        // goes to the outer catch.
+                        // read until it reaches the maximum, where it stays.
                         progressBar1.Maximum = 3000;
                         while (dr.Read())
                     {
                         try
                         {
-                            progressBar1.Value = progressBar1.Value + 1;
+                            if (progressBar1.Value < progressBar1.Maximum)
+                                progressBar1.Value = progressBar1.Value + 1;
                             // The next free shift, department and designation numbers are worked
                             // out again for every row. A row that inserts a new department raises
                             // max(Id), so the next row with another new name gets the following
