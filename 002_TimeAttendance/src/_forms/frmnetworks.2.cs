@@ -133,10 +133,20 @@ namespace TimeAttendance._forms
                         return;
                     }
                     ip_ReValue = FKAttend.EmptyGeneralLogData();
-                    System.Windows.Forms.MessageBox.Show("All att Logs have been cleared from device! Success",
+                    if (ip_ReValue == 1)
+                    {
+                        System.Windows.Forms.MessageBox.Show("All att Logs have been cleared from device! Success",
                             "Info".ToUpper(),
                             System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    }
+                    else
+                    {
+                        System.Windows.Forms.MessageBox.Show("Error while Deleting",
+                            "Error".ToUpper(),
+                            System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Hand);
+                    }
                     // This restores normal operation after the clear.
                     FKAttend.EnableDevice(1);//重新启用控件//0-封闭执行，1-原工作模式
 
