@@ -29,6 +29,18 @@ namespace TimeAttendance.Tests
         }
 
         [Fact]
+        public void DownloadSelectedUsers_StoresEachUserOnce_WithAllTheirFingers()
+        {
+            var net = Connected(Zk, Memory + "finger 1 1 1 TPLB\nuser 2 0 1 0 - RAVI\n");
+            Field<RadioButton>(net, "radioButton3").Checked = true;
+            Tick(net, 0);
+            Tick(net, 1);
+            Click(net, "btn_downloaduser", "Are you sure to Download ID/PW/FP from Device!", "ID/PW/FP Download Successfully");
+            Assert.Equal(new[] { "1 ASHA", "2 RAVI" }, Sql("select Enroll_Number, EmpName from userinfo order by Enroll_Number").Select(r => string.Join(" ", r)));
+            Assert.Equal(new[] { "1 0 TPLA", "1 1 TPLB" }, Sql("select EnrollNo, FingerIndex, TmpData from fingertemplate order by FingerIndex").Select(r => string.Join(" ", r)));
+        }
+
+        [Fact]
         public void UploadUsers_WritesEmployeesAndTemplates()
         {
             Sql("insert into fingertemplate values ('1', '1', '2', '0', '1', 'TPLB', '4', '0', '')");

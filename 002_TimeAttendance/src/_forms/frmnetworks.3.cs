@@ -66,13 +66,6 @@ namespace TimeAttendance._forms
                                 try
                                 {
                                     clsCon.connCheck();
-                                    // The replace option removes all of this company's users and
-                                    // templates before any device data is read.
-                                    OleDbCommand cmd = CreateDownloadCommand("delete from userinfo where compid=?", comid);
-                                    cmd.ExecuteNonQuery();
-
-                                    OleDbCommand cmd1 = CreateDownloadCommand("Delete from fingertemplate where comid=?", comid);
-                                    cmd1.ExecuteNonQuery();
 
 
                                     if (str == "")
@@ -87,6 +80,14 @@ namespace TimeAttendance._forms
                                         MessageBox.Show("Please connect the device first!", "Info".ToUpper(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         return;
                                     }
+
+                                    // The replace option removes all of this company's users and
+                                    // templates before any device data is read.
+                                    OleDbCommand cmd = CreateDownloadCommand("delete from userinfo where compid=?", comid);
+                                    cmd.ExecuteNonQuery();
+
+                                    OleDbCommand cmd1 = CreateDownloadCommand("Delete from fingertemplate where comid=?", comid);
+                                    cmd1.ExecuteNonQuery();
 
                                     sEnrollNumber = "";
                                     sName = "";
@@ -265,14 +266,6 @@ namespace TimeAttendance._forms
                     else if (com_devicetype.Text == "--SolrotixAtt--")
                     {
 
-                        // All tblEnroll rows for this company are cleared before reading, so this
-                        // path always replaces existing rows.
-                        clsCon.connCheck();
-                        OleDbCommand cmd2 = CreateDownloadCommand("delete from tblEnroll where comid=?", comid);
-                        cmd2.ExecuteNonQuery();
-                        clsCon.cn.Close();
-
-
                         int idwEnrollNumber = 0;
                         int idwEMachineNumber = 0;
                         int idwFingerIndex = 0;
@@ -303,6 +296,13 @@ namespace TimeAttendance._forms
                             return;
                         }
 
+                        // All tblEnroll rows for this company are cleared once the device memory
+                        // is loaded, so this path always replaces existing rows.
+                        clsCon.connCheck();
+                        OleDbCommand cmd2 = CreateDownloadCommand("delete from tblEnroll where comid=?", comid);
+                        cmd2.ExecuteNonQuery();
+                        clsCon.cn.Close();
+
                         Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
                         bool bDownloadFlag = false;
@@ -311,7 +311,7 @@ namespace TimeAttendance._forms
                         // one employee can produce several rows.
                         while (bpc.GetAllUserID(Program.gMachineNumber, ref idwEnrollNumber, ref idwEMachineNumber, ref idwFingerIndex, ref idwFlag, ref iPrivilege))
                         {
-                            bDownloadFlag = true;
+                            bDownloadFlag = szTmpStr == string.Empty;
                             // The template array is pinned so the device call can write straight
                             // into it through the raw address passed below.
                             GCHandle gcHandle1 = GCHandle.Alloc(gTemplngEnrollData, GCHandleType.Pinned);     //Pin Variable thalayinal varum alavu
@@ -323,13 +323,13 @@ namespace TimeAttendance._forms
 
                             bEnabledd = bpc.GetEnrollData1(Program.gMachineNumber, idwEnrollNumber, idwFingerIndex, ref idwFlag, ref lpVariable, ref glngEnrollPData);
 
-                            // On failure the row is still added below, using whatever the buffers
-                            // hold, and the final message reports an error.
+                            // On failure the row is skipped, and the final message reports an error.
                             if (bEnabledd == false)
                             {
                                 bDownloadFlag = false;
                                 szTmpStr = "GetEnrollData";
                                 bpc.GetLastError(ref lngErrorCode);
+                                continue;
                             }
 
                             DataRow newRow = EnrollTable.NewRow();
@@ -522,15 +522,16 @@ namespace TimeAttendance._forms
                                     {
                                         if (ids == sEnrollNumber)
                                         {
-                                            // Finger indexes 0 through 9 are tried. A userinfo row
+                                            ice = axCZKEM1.get_CardNumber(0);
+                                            OleDbCommand cmd = CreateDownloadCommand("insert into userinfo (compid,MachineNumber,Enroll_Number,EmpName,Pass_word,Privilege,Enabledi,cardno) values (?,?,?,?,?,?,?,?)", comid, iMachineNumber, sEnrollNumber, sName, sPassword, iFlag, bEnabled, ice);
+                                            cmd.ExecuteNonQuery();
+
+                                            // Finger indexes 0 through 9 are tried. A template row
                                             // is inserted for each index that returns a template.
                                             for (int i = 0; i < 10; i++)
                                             {
                                                 if (axCZKEM1.GetUserTmpExStr(iMachineNumber, sEnrollNumber, i, out iFlagi, out tem, out iTplength))//get the corresponding templates string and length from the memory
                                                 {
-                                                    ice = axCZKEM1.get_CardNumber(0);
-                                                    OleDbCommand cmd = CreateDownloadCommand("insert into userinfo (compid,MachineNumber,Enroll_Number,EmpName,Pass_word,Privilege,Enabledi,cardno) values (?,?,?,?,?,?,?,?)", comid, iMachineNumber, sEnrollNumber, sName, sPassword, iFlag, bEnabled, ice);
-                                                    cmd.ExecuteNonQuery();
 
 
                                                     OleDbCommand cmd1 = CreateDownloadCommand("Insert into fingertemplate (comid,MachineNo,EnrollNo,FingerIndex,Flagi,TmpData,TmpLenght,cardno,pass_word) values (?,?,?,?,?,?,?,?,?)", comid, iMachineNumber, sEnrollNumber, i, iFlagi, tem, iTplength, ice, sPassword);
@@ -611,9 +612,9 @@ namespace TimeAttendance._forms
                                 string machineName = name.ToString();
                                 int machineNumber = Convert.ToInt32(dataGridView.Rows[icount].Cells[1].Value);                               
 
-                                // The device's user enumeration is read from memory filled once by
-                                // ReadAllUserID. A later pass of the outer loop continues from
-                                // wherever this while loop stopped.
+                                // The device memory is loaded again by ReadAllUserID for each
+                                // selected employee, so every pass enumerates all users.
+                                bpc.ReadAllUserID(Program.gMachineNumber);//read all the user information to the memory
                                 while (bpc.GetAllUserID(Program.gMachineNumber, ref idwEnrollNumber, ref idwEMachineNumber, ref idwFingerIndex, ref idwFlag, ref iPrivilege))
                                 {
                                     bDownloadFlag = true;
@@ -755,6 +756,7 @@ namespace TimeAttendance._forms
                                 fstrEnrollData = "";
                                 s = name.ToString();
                                 int iMachineNo = Convert.ToInt32(dataGridView.Rows[index].Cells[1].Value);
+                                MachineName = Convert.ToString(CreateDownloadCommand("Select emp_id from emp where compid=? and machine_id=?", comid, iMachineNo).ExecuteScalar());
 
                                 // Existing rows for this machine number are deleted before the
                                 // device is asked, so a device with no data leaves none.
