@@ -137,10 +137,11 @@ namespace TimeAttendance._forms
         {
             // While a listed device is being edited, its IP address is locked and Add is disabled,
             // which keeps the key that delete uses unchanged.
+            if (lstv_Exam.FocusedItem == null) return;
             btnIp_add.Enabled = false;
             textBox3.ReadOnly = true;
             // FocusedItem is read rather than the selected items. It can be null, for example when
-            // the selection is cleared, and then this line throws.
+            // the selection is cleared, and then nothing is filled in.
             textBox1.Text = lstv_Exam.Items[lstv_Exam.FocusedItem.Index].SubItems[0].Text.Trim();
             textBox2.Text = lstv_Exam.Items[lstv_Exam.FocusedItem.Index].SubItems[1].Text.Trim();
             textBox3.Text = lstv_Exam.Items[lstv_Exam.FocusedItem.Index].SubItems[2].Text.Trim();
@@ -375,10 +376,10 @@ namespace TimeAttendance._forms
 
                                             System.Data.OleDb.OleDbDataReader dr1 = cmd2.ExecuteReader();
 
-                                            // Only the first template row for each enroll number
-                                            // is read. Any other fingers stored for that employee
-                                            // are not sent in this mode.
-                                            if (dr1.Read())
+                                            // Every template row for each enroll number is read,
+                                            // so all fingers stored for that employee are sent
+                                            // in this mode.
+                                            while (dr1.Read())
                                             {
 
                                                 iMachineNumber = Convert.ToInt32(dr1["MachineNo"]);
