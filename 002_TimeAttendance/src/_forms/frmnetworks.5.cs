@@ -222,6 +222,7 @@ namespace TimeAttendance._forms
                 check = false;
                 t = 0;
                 cnt = 0;
+                int nFailed = 0;
                 DialogResult dialog;
                 dialog = MessageBox.Show("Please make sure your device has an ID card optional!", "Set Card".ToUpper(), MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 if (dialog == DialogResult.Yes)
@@ -254,9 +255,18 @@ namespace TimeAttendance._forms
                                 else
                                 {
                                     // The card number must parse as a 32-bit integer. Letters or
-                                    // values above int.MaxValue throw and end the loop part-way
-                                    // through.
-                                    glngEnrollPData = Convert.ToInt32(sCardnumber);
+                                    // values above int.MaxValue are reported and the row is
+                                    // skipped.
+                                    int nCardData;
+                                    if (!int.TryParse(sCardnumber, out nCardData))
+                                    {
+                                        dr1.Close();
+                                        nFailed++;
+                                        MessageBox.Show("Invalid Card No " + sCardnumber, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        cnt++;
+                                        continue;
+                                    }
+                                    glngEnrollPData = nCardData;
                                     // The buffer is pinned so its address stays fixed while it is
                                     // passed through the ActiveX call. The handle is never freed
                                     // in this method.
@@ -270,7 +280,16 @@ namespace TimeAttendance._forms
                                     int nEnrollBackupNumber = 0;
                                     bool bEnrollData1;
                                     bEnrollData1 = bpc.SetEnrollData1(Program.gMachineNumber, sdwEnrollNumber, iFlag, nEnrollBackupNumber, ref uBufferLength, glngEnrollPData);
-                                    // The emp row is updated without checking bEnrollData1.
+                                    // The emp row is updated only when bEnrollData1 is true.
+                                    if (!bEnrollData1)
+                                    {
+                                        bpc.GetLastError(ref idwErrorCode);
+                                        dr1.Close();
+                                        nFailed++;
+                                        MessageBox.Show("Operation failed,ErrorCode=" + idwErrorCode.ToString(), "Error");
+                                        cnt++;
+                                        continue;
+                                    }
                                     string Sma = "Update emp set passport=? where machine_id=? and compid=?";
                                     OleDbCommand cmd22 = new OleDbCommand(Sma, clsCon.cn);
                                     cmd22.Parameters.AddWithValue("@passport", sCardnumber);
@@ -284,11 +303,11 @@ namespace TimeAttendance._forms
                             }
                             cnt++;
                         }
-                        if (t != 0)
+                        if (t != 0 && nFailed == 0)
                         {
                             MessageBox.Show("Card Set Successfully", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
-                        else
+                        else if (t == 0)
                         {
                             MessageBox.Show("No Employee is selected", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
