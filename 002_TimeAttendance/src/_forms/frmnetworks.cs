@@ -321,9 +321,9 @@ namespace TimeAttendance._forms{
                         if (lines != null)
                         {
                             i++;
-                            // The connection is opened once here and is used by every command in
-                            // the line loop; it is closed only after the loop ends.
-                            clsCon.cn.Open();
+                            // The connection is opened here unless already open, and is used by every
+                            // command in the line loop; it is closed only after the loop ends.
+                            if (clsCon.cn.State != ConnectionState.Open) clsCon.cn.Open();
 
                             // The loop bound is Length - 1, so the last line of the file is never
                             // read, and j == 0 skips the first; the j == lines.Length test can
