@@ -1,5 +1,5 @@
 // Stand-in for FKATTENDOCXLib, the COM type library of the FK terminals' ActiveX control, which can't
-// be had here: the two interfaces that the wrapper AxFKATTENDOCXLib.AxFKAttendOcx (001_AxFKATTENDOCXLib)
+// be had here: the two interfaces that the wrapper AxFKATTENDOCXLib.AxFKAttendOcx (AxFKATTENDOCXLib)
 // uses, with the members it calls. Nothing implements them here: under Mono AxHost makes no control,
 // so the wrapper never reaches one.
 namespace FKATTENDOCXLib
