@@ -46,11 +46,10 @@ namespace TimeAttendance._forms
             start = CheckingShift.Sstart.ToString();
             end = CheckingShift.Send.ToString();
 
-            string sss = CheckingShift.Sstart.ToString();
 
             //swiping time validation
 
-            DateTime dt = Convert.ToDateTime(sss);
+            DateTime dt = Convert.ToDateTime(start);
             // Opens the window an hour early, so with a 09:00 start, swipes from 08:00 count. For
             // 00:30 it opens at 00:00 of the same day.
             DateTime dt2 = dt.TimeOfDay < TimeSpan.FromHours(1) ? dt.Date : dt.AddHours(-1);

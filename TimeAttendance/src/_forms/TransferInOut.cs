@@ -33,7 +33,7 @@ namespace TimeAttendance._forms
                 // shift the count carries on into the next morning's punches.
                 int nt = 1;
 
-                String vvv = x.ToString("dd/MMM/yyyy");
+                String logDate = x.ToString("dd/MMM/yyyy");
                 String DayName = x.DayOfWeek.ToString();
                 String Ltime = "";
                 String LMode = "";
@@ -43,7 +43,7 @@ namespace TimeAttendance._forms
 
                 // Its results are read from CheckingShift's static members just below, so this
                 // call must come first.
-                CheckingShift.checkingshifts(empid, vvv, comid, DayName);
+                CheckingShift.checkingshifts(empid, logDate, comid, DayName);
                 String idshift = CheckingShift.idshift.ToString();
                 String Sstart = CheckingShift.Sstart.ToString();
                 String Send = CheckingShift.Send.ToString();
@@ -55,8 +55,8 @@ namespace TimeAttendance._forms
 
                   // The window opens one hour before the shift starts. For Sstart 08:00 it opens
                   // at 07:00. For 00:30 it opens at 00:00 of the same day.
-                  DateTime castingvvv = Convert.ToDateTime(Sstart);
-                  DateTime buffer_dt = castingvvv.TimeOfDay < TimeSpan.FromHours(1) ? castingvvv.Date : castingvvv.AddHours(-1);
+                  DateTime shiftStartTime = Convert.ToDateTime(Sstart);
+                  DateTime buffer_dt = shiftStartTime.TimeOfDay < TimeSpan.FromHours(1) ? shiftStartTime.Date : shiftStartTime.AddHours(-1);
                   
                   buffer_time = buffer_dt.ToString("HH:mm");
                  
@@ -75,7 +75,7 @@ namespace TimeAttendance._forms
                 {
                     // Sorting by LogTime is what makes the IN/OUT alternation follow the order of
                     // the punches. The ? markers bind LogID first, then comid.
-                    OleDbDataAdapter adapt1 = new OleDbDataAdapter("Select * from log where LogID=? and (comid=? and (LogDate =#" + vvv + "# and LogTime >= '" + ts + "')) Order by LogTime", cls_Con.cn);
+                    OleDbDataAdapter adapt1 = new OleDbDataAdapter("Select * from log where LogID=? and (comid=? and (LogDate =#" + logDate + "# and LogTime >= '" + ts + "')) Order by LogTime", cls_Con.cn);
                     addParameters(adapt1.SelectCommand, empid, comid);
 
                     adapt1.Fill(dt);
@@ -110,7 +110,7 @@ namespace TimeAttendance._forms
                           OleDbCommand cmdtemp = new OleDbCommand("insert into LogTemp (compid,LogID,LogDate,ShiftID,LogTime,Type,reason,shiftstart,shiftend,empname,Department,CompanyName,shiftname) values (?,?,?,?,?,?,?,?,?,?,?,?,?)", cls_Con.cn);
                           // OleDb binds by position, so this argument order must match the column
                           // list.
-                          addParameters(cmdtemp, comid, empid, vvv, idshift, Ltime, RorC, reason, Sstart, Send, empname, DeptName, Companyname, shift);
+                          addParameters(cmdtemp, comid, empid, logDate, idshift, Ltime, RorC, reason, Sstart, Send, empname, DeptName, Companyname, shift);
 
                           cmdtemp.ExecuteNonQuery();
 
@@ -125,7 +125,7 @@ namespace TimeAttendance._forms
 
                          // First half of a night shift: the same day's punches from the buffer
                          // time up to 23:59:59.
-                         OleDbDataAdapter adapt3 = new OleDbDataAdapter("Select * from log where LogID=? and (comid=? and (LogDate =#" + vvv + "# and (LogTime >= '" + ts + "' and LogTime<= '" + maxtime + "'))) Order by LogTime ", cls_Con.cn);
+                         OleDbDataAdapter adapt3 = new OleDbDataAdapter("Select * from log where LogID=? and (comid=? and (LogDate =#" + logDate + "# and (LogTime >= '" + ts + "' and LogTime<= '" + maxtime + "'))) Order by LogTime ", cls_Con.cn);
                          addParameters(adapt3.SelectCommand, empid, comid);
                          adapt3.Fill(dt);
                      
@@ -156,7 +156,7 @@ namespace TimeAttendance._forms
                         nt = nt + 1;
 
                         OleDbCommand cmdtemp = new OleDbCommand("insert into LogTemp (compid,LogID,LogDate,ShiftID,LogTime,Type,reason,shiftstart,shiftend,empname,Department,CompanyName,shiftname) values (?,?,?,?,?,?,?,?,?,?,?,?,?)", cls_Con.cn);
-                        addParameters(cmdtemp, comid, empid, vvv, idshift, Ltime, RorC, reason, Sstart, Send, empname, DeptName, Companyname, shift);
+                        addParameters(cmdtemp, comid, empid, logDate, idshift, Ltime, RorC, reason, Sstart, Send, empname, DeptName, Companyname, shift);
 
                         cmdtemp.ExecuteNonQuery();
 

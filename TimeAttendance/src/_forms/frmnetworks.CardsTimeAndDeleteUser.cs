@@ -651,7 +651,7 @@ namespace TimeAttendance._forms
 
             comid = clsmyFunction.get_compid();
             avlfw.avlfwnos();
-            comboBox1.Items.AddRange((object[])avlfw.avlallfw);
+            comboBox1.Items.AddRange(avlfw.avlallfw);
 
         }
         /// <summary>
