@@ -74,10 +74,17 @@ namespace TimeAttendance.Tests
             Field<TextBox>(users, "txtuserpass").Text = "pw2";
             Field<CheckBox>(users, "chkcomp").Checked = false;
             Field<CheckBox>(users, "chkleave").Checked = true;
+            // A database that refuses the change says so, and the screen goes on working.
+            Sql("create trigger refuse before update on admin begin select raise(abort, 'refused'); end");
+            Assert.Contains("refused", Answering(() => Field<ToolStripButton>(users, "btn_Edit").PerformClick()).Single());
+            Sql("drop trigger refuse");
             Assert.Equal(new[] { "Data Edit successfully" }, Answering(() => Field<ToolStripButton>(users, "btn_Edit").PerformClick()));
             Assert.Equal(new object[] { "pw2", "000000100001" }, Sql("select Pwd, checkuser from admin where UserName = 'clerk'").Single());
             Assert.Equal(new[] { "admin/admin", "clerk/pw2" }, Listed(users));
 
+            Sql("create trigger refuse before delete on admin begin select raise(abort, 'refused'); end");
+            Assert.Contains("refused", Answering(() => Field<ToolStripButton>(users, "btn_Delete").PerformClick()).Single());
+            Sql("drop trigger refuse");
             Assert.Equal(new[] { "Data Deleted Successfully" }, Answering(() => Field<ToolStripButton>(users, "btn_Delete").PerformClick()));
             Assert.Empty(Sql("select * from admin where UserName = 'clerk'"));
             Assert.Equal(new[] { "admin/admin" }, Listed(users));

@@ -83,6 +83,10 @@ namespace TimeAttendance._forms
         }
         private void lstv_User_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (lstv_User.FocusedItem == null)
+            {
+                return;
+            }
             txtusername.Enabled = false;
             btn_Add.Visible = false;
             btn_Edit.Visible = true;
@@ -91,7 +95,7 @@ namespace TimeAttendance._forms
             txtusername.Text = lstv_User.Items[lstv_User.FocusedItem.Index].SubItems[0].Text.Trim();
             txtuserpass.Text = lstv_User.Items[lstv_User.FocusedItem.Index].SubItems[1].Text.Trim();
 
-            clsCon.cn.Open();
+            clsCon.connCheck();
             System.Data.DataSet ds = new System.Data.DataSet();
             OleDbCommand cmdstring = new OleDbCommand("Select checkuser from admin where UserName = ? and CompanyId = ?", clsCon.cn);
             cmdstring.Parameters.AddWithValue("@UserName", txtusername.Text);
@@ -424,13 +428,24 @@ namespace TimeAttendance._forms
         {
             if (txtusername.Text != "admin")
             {
-                clsCon.cn.Open();
-                System.Data.DataSet ds = new System.Data.DataSet();
-                OleDbCommand cmdstring = new OleDbCommand("delete from admin where UserName = ? and CompanyId = ?", clsCon.cn);
-                cmdstring.Parameters.AddWithValue("@UserName", txtusername.Text);
-                cmdstring.Parameters.AddWithValue("@CompanyId", Convert.ToInt32(comid));
-                cmdstring.ExecuteNonQuery();
-                clsCon.cn.Close();
+                try
+                {
+                    clsCon.connCheck();
+                    System.Data.DataSet ds = new System.Data.DataSet();
+                    OleDbCommand cmdstring = new OleDbCommand("delete from admin where UserName = ? and CompanyId = ?", clsCon.cn);
+                    cmdstring.Parameters.AddWithValue("@UserName", txtusername.Text);
+                    cmdstring.Parameters.AddWithValue("@CompanyId", Convert.ToInt32(comid));
+                    cmdstring.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    clsmyFunction.setCreateError(ex.Message);
+                    return;
+                }
+                finally
+                {
+                    clsCon.cn.Close();
+                }
                 MessageBox.Show("Data Deleted Successfully", "Info".ToUpper(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtusername.Text = "";
                 txtusername.Enabled = true;
@@ -588,8 +603,13 @@ namespace TimeAttendance._forms
                 MessageBox.Show("Data Edit successfully", "info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 list_Data();
             }
-            catch
+            catch (Exception ex)
             {
+                clsmyFunction.setCreateError(ex.Message);
+            }
+            finally
+            {
+                clsCon.cn.Close();
             }
         }
         private void btn_close_Click_1(object sender, EventArgs e)
