@@ -78,6 +78,7 @@ namespace TimeAttendance._forms
             
             login_time = "";
             logout_time = "";
+            totalwhr = "";
 
             
             OleDbCommand cmd = new OleDbCommand();
@@ -174,7 +175,7 @@ namespace TimeAttendance._forms
                      int counterlg = 0; int counterlgout = 0;
                     
                     
-                        if (dtLogIn.Rows.Count >= 0 & dtLogout.Rows.Count >= 0)
+                        if (dtLogIn.Rows.Count > 0 & dtLogout.Rows.Count >= 0)
                         {
                             counterlg = 0;
                             counterlgout = 0;
@@ -263,7 +264,7 @@ namespace TimeAttendance._forms
                     emsout.Fill(dtLogout);
 
                     
-                        if (dtLogIn.Rows.Count >= 0 & dtLogout.Rows.Count >= 0)
+                        if (dtLogIn.Rows.Count > 0 & dtLogout.Rows.Count >= 0)
                             {
 
                             // x and y walk the IN and OUT lists in step with each other.
@@ -817,15 +818,8 @@ namespace TimeAttendance._forms
                             }
                             else if (early_hr_Mins != "0")
                             {
-                                early_hr = early_hr_Mins.ToString();
-                                TimeSpan calearlyMin = TimeSpan.Parse(early_hr);
-                                TimeSpan calearlyMin1 = TimeSpan.FromMinutes(earlygo);
-                                TimeSpan calearlyMin2 = calearlyMin.Subtract(calearlyMin1);
-                                early_hr = calearlyMin2.ToString();
-                                if (early_hr.StartsWith("-") == true)
-                                {
-                                    early_hr = "0";
-                                }
+                                // Leaving after the shift end is not leaving early.
+                                early_hr = "0";
                             }
 
                             else
@@ -855,15 +849,8 @@ namespace TimeAttendance._forms
 
                             else if (early_hr_Mins != "00:00:00")
                     {
-                        early_hr = early_hr_Mins.ToString();
-                        TimeSpan calearlyMin = TimeSpan.Parse(early_hr);
-                        TimeSpan calearlyMin1 = TimeSpan.FromMinutes(earlygo);
-                        TimeSpan calearlyMin2 = calearlyMin.Subtract(calearlyMin1);
-                        early_hr = calearlyMin2.ToString();
-                        if (early_hr.StartsWith("-") == true)
-                        {
-                            early_hr = "0";
-                        }
+                        // Leaving after the shift end is not leaving early.
+                        early_hr = "0";
                     }
 
                    else 
@@ -962,7 +949,7 @@ namespace TimeAttendance._forms
 
                     
                
-                        if (dtLogIn.Rows.Count >= 0 & dtLogout.Rows.Count >= 0)
+                        if (dtLogIn.Rows.Count > 0 & dtLogout.Rows.Count >= 0)
                         
                             {
                             int counterlg = 0;
@@ -1041,7 +1028,7 @@ namespace TimeAttendance._forms
                     emsout.Fill(dtLogout);
 
                 
-                        if (dtLogIn.Rows.Count >= 0 & dtLogout.Rows.Count >= 0)
+                        if (dtLogIn.Rows.Count > 0 & dtLogout.Rows.Count >= 0)
                             {
 
                             int x = 0;
@@ -1551,15 +1538,8 @@ namespace TimeAttendance._forms
                             }
                             else if (early_hr_Mins != "0")
                             {
-                                early_hr = early_hr_Mins.ToString();
-                                TimeSpan calearlyMin = TimeSpan.Parse(early_hr);
-                                TimeSpan calearlyMin1 = TimeSpan.FromMinutes(earlygo);
-                                TimeSpan calearlyMin2 = calearlyMin.Subtract(calearlyMin1);
-                                early_hr = calearlyMin2.ToString();
-                                if (early_hr.StartsWith("-") == true)
-                                {
-                                    early_hr = "0";
-                                }
+                                // Leaving after the shift end is not leaving early.
+                                early_hr = "0";
                             }
 
                             else
@@ -1587,15 +1567,8 @@ namespace TimeAttendance._forms
 
                     else if (early_hr_Mins != "00:00:00")
                     {
-                        early_hr = early_hr_Mins.ToString();
-                        TimeSpan calearlyMin = TimeSpan.Parse(early_hr);
-                        TimeSpan calearlyMin1 = TimeSpan.FromMinutes(earlygo);
-                        TimeSpan calearlyMin2 = calearlyMin.Subtract(calearlyMin1);
-                        early_hr = calearlyMin2.ToString();
-                        if (early_hr.StartsWith("-") == true)
-                        {
-                            early_hr = "0";
-                        }
+                        // Leaving after the shift end is not leaving early.
+                        early_hr = "0";
                     }
 
                     else
