@@ -109,8 +109,7 @@ namespace TimeAttendance._forms
                                         index = 0;
                                         // Only finger index 0 is read in this pass. When it is
                                         // missing, the else branch still writes a template row,
-                                        // using the values left from the previous call or the
-                                        // defaults set above.
+                                        // with an empty template.
                                         if (axCZKEM1.GetUserTmpExStr(iMachineNumber, sEnrollNumber, index, out iFlagi, out tem, out iTplength))//get the corresponding templates string and length from the memory
                                         {
                                             // get_CardNumber(0) reads the card number of the user
@@ -124,6 +123,9 @@ namespace TimeAttendance._forms
                                             savecommand.ExecuteNonQuery();
                                         }
                                         else {
+                                            iFlagi = 0;
+                                            tem = "";
+                                            iTplength = 0;
                                             ice = axCZKEM1.get_CardNumber(0);
                                             savecommand = CreateDownloadCommand("insert into userinfo (compid,MachineNumber,Enroll_Number,EmpName,Pass_word,Privilege,Enabledi,cardno) values (?,?,?,?,?,?,?,?)", comid, iMachineNumber, sEnrollNumber, sName, sPassword, iFlag, bEnabled, ice);
                                             savecommand.ExecuteNonQuery();
@@ -217,6 +219,9 @@ namespace TimeAttendance._forms
                                         }
                                         else
                                         {
+                                            iFlagi = 0;
+                                            tem = "";
+                                            iTplength = 0;
                                             savecommand = CreateDownloadCommand("Select * from userinfo where compid=? and (MachineNumber=? and Enroll_Number=?)", comid, iMachineNumber, sEnrollNumber);
                                             OleDbDataReader dr;
                                             dr = savecommand.ExecuteReader();
