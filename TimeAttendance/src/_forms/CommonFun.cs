@@ -191,9 +191,8 @@ namespace TimeAttendance._forms
 
         public static bool isValidPassword(string strPwd)
         {
-            // The pattern is not anchored, so any string that contains a digit passes, as does the
-            // empty string.
-            if (strPwd == "" || Regex.IsMatch(strPwd, "[0-9]{1,8}"))
+            // The empty string passes, as does a password of one to eight digits.
+            if (strPwd == "" || Regex.IsMatch(strPwd, "^[0-9]{1,8}$"))
             {
                 return true;
             }
